@@ -1,0 +1,34 @@
+#pragma warning disable 0168
+#pragma warning disable 1570
+#pragma warning disable 1591
+
+
+using System.Windows.Forms;
+
+using Torrazo.DL;
+using Torrazo.Model.Response;
+using Torrazo.Model.Request;
+using Torrazo.Model.EF.Tables;
+using Torrazo.DAL;
+using System.Drawing.Drawing2D;
+using FlexCell;
+using Torrazo.Integracion;
+using Torrazo.Model.Common;
+using wnvhtmlconvert;
+using Torrazo.ExportImport;
+using ICSharpCode.SharpZipLib.Zip;
+
+
+namespace Torrazo.CartaPresentacion 
+{
+    /// <summary>
+    /// windows form of carta presentacion
+    /// </summary>
+    public partial class frmCartaPresentacion : Form
+    {
+    }
+}
+
+#pragma warning restore 0168
+#pragma warning restore 1570
+#pragma warning restore 1591
