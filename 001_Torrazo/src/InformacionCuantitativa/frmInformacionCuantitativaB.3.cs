@@ -148,7 +148,8 @@ namespace Torrazo.InformacionCuantitativa
 
 			//Sumatoria del Grid 1
 			//Sumamos los conceptos de cada fila, de arriba hacia abajo y de izquierda a derecha
-			for(i=3;i<=gA1Ret.Rows-2;i++)
+			//(la fila 1 de montos pagados también, pues A1SaveIt guarda su acumulado; la 2 de trabajadores no)
+			for(i=1;i<=gA1Ret.Rows-2;i=(i==1)?3:i+1)
 			{
 				sumatoria=0;
 				for(j=1;j<=12;j++)

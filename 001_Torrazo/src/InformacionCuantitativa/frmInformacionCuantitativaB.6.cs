@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Torrazo.Clases;
 using Torrazo.Integracion;
-using Torrazo.Clases.Xml;
 using System.Net.Mail;
 using FlexCell;
 using System.Data.SqlClient;
