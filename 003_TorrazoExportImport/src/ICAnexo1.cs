@@ -29,7 +29,7 @@ namespace Torrazo.ExportImport
             try
             {
                 Table<Torrazo.LinqDAL.ICAnexo1> _ICAnexo1 = db.ICAnexo1s;
-                Table<CIEstablecimientos> _CIEstablecimientos = db.CIEstablecimientos;
+                Table<Torrazo.LinqDAL.CIEstablecimientos> _CIEstablecimientos = db.CIEstablecimientos;
                 // The RFC and year filter applies to the joined CIEstablecimientos row, not to
                 // ICAnexo1 itself, so rows without a matching cieID are never exported.
                 var rquery = from oICAnexo1s in _ICAnexo1

@@ -108,44 +108,44 @@ namespace Torrazo.ExportImport
             // holds no rows.
             DatosImportacion DatosImp = new DatosImportacion();
             //Instanciar objetos
-            List<Dictamen> Dictamenes = Dictamen.DesSerialized(WorkBaseDirectory + "\\Dictamen.xml");
+            var Dictamenes = Dictamen.DesSerialized(WorkBaseDirectory + "\\Dictamen.xml");
             // Every file is read before anything is deleted or inserted. A file that cannot be
             // read therefore stops the import before the destination database is touched.
-            List<CIEstablecimientos> CIEstablecimientoss = CIEstablecimientos.DesSerialized(WorkBaseDirectory + "\\CIEstablecimientos.xml");
-            List<CIAutoevaluacion> CIAutoevaluacions = CIAutoevaluacion.DesSerialized(WorkBaseDirectory + "\\CIAutoevaluacion.xml");
-            List<CIPersona> CIPersonas = CIPersona.DesSerialized(WorkBaseDirectory + "\\CIPersona.xml");
-            List<ICAnexo3> ICAnexo3s = ICAnexo3.DesSerialized(WorkBaseDirectory + "\\ICAnexo3.xml");
-            List<CPPersonas> CPPersonass = CPPersonas.DesSerialized(WorkBaseDirectory + "\\CPPersonas.xml");
-            List<ICAnexo6> ICAnexo6s = ICAnexo6.DesSerialized(WorkBaseDirectory + "\\ICAnexo6.xml");
-            List<CIAutoevaluacionContinuacion> CIAutoevaluacionContinuacions = CIAutoevaluacionContinuacion.DesSerialized(WorkBaseDirectory + "\\CIAutoevaluacionContinuacion.xml");
-            List<ICAnexo3Retenedor> ICAnexo3Retenedors = ICAnexo3Retenedor.DesSerialized(WorkBaseDirectory + "\\ICAnexo3Retenedor.xml");
-            List<OpinionProfesional> OpinionProfesionals = OpinionProfesional.DesSerialized(WorkBaseDirectory + "\\OpinionProfesional.xml");
-            List<CPContadorAutorizado> CPContadorAutorizados = CPContadorAutorizado.DesSerialized(WorkBaseDirectory + "\\CPContadorAutorizado.xml");
-            List<NotaAclaratoria> NotaAclaratorias = NotaAclaratoria.DesSerialized(WorkBaseDirectory + "\\NotaAclaratoria.xml");
-            List<CPPrueba> CPPruebas = CPPrueba.DesSerialized(WorkBaseDirectory + "\\CPPrueba.xml");
-            List<ICAnexo4> ICAnexo4s = ICAnexo4.DesSerialized(WorkBaseDirectory + "\\ICAnexo4.xml");
-            List<ICAnexo5> ICAnexo5s = ICAnexo5.DesSerialized(WorkBaseDirectory + "\\ICAnexo5.xml");
-            List<CIDatosPendientes> CIDatosPendientess = CIDatosPendientes.DesSerialized(WorkBaseDirectory + "\\CIDatosPendientes.xml");
-            List<CPRepresentanteLegal> CPRepresentanteLegals = CPRepresentanteLegal.DesSerialized(WorkBaseDirectory + "\\CPRepresentanteLegal.xml");
-            List<CPIdentificacionContribuyente> CPIdentificacionContribuyentes = CPIdentificacionContribuyente.DesSerialized(WorkBaseDirectory + "\\CPIdentificacionContribuyente.xml");
-            List<CPPruebaEntrega> CPPruebaEntregas = CPPruebaEntrega.DesSerialized(WorkBaseDirectory + "\\CPPruebaEntrega.xml");
-            List<ICAnexo4Retenedor> ICAnexo4Retenedors = ICAnexo4Retenedor.DesSerialized(WorkBaseDirectory + "\\ICAnexo4Retenedor.xml");
-            List<InformeFiscal> InformeFiscals = InformeFiscal.DesSerialized(WorkBaseDirectory + "\\InformeFiscal.xml");
+            var CIEstablecimientoss = CIEstablecimientos.DesSerialized(WorkBaseDirectory + "\\CIEstablecimientos.xml");
+            var CIAutoevaluacions = CIAutoevaluacion.DesSerialized(WorkBaseDirectory + "\\CIAutoevaluacion.xml");
+            var CIPersonas = CIPersona.DesSerialized(WorkBaseDirectory + "\\CIPersona.xml");
+            var ICAnexo3s = ICAnexo3.DesSerialized(WorkBaseDirectory + "\\ICAnexo3.xml");
+            var CPPersonass = CPPersonas.DesSerialized(WorkBaseDirectory + "\\CPPersonas.xml");
+            var ICAnexo6s = ICAnexo6.DesSerialized(WorkBaseDirectory + "\\ICAnexo6.xml");
+            var CIAutoevaluacionContinuacions = CIAutoevaluacionContinuacion.DesSerialized(WorkBaseDirectory + "\\CIAutoevaluacionContinuacion.xml");
+            var ICAnexo3Retenedors = ICAnexo3Retenedor.DesSerialized(WorkBaseDirectory + "\\ICAnexo3Retenedor.xml");
+            var OpinionProfesionals = OpinionProfesional.DesSerialized(WorkBaseDirectory + "\\OpinionProfesional.xml");
+            var CPContadorAutorizados = CPContadorAutorizado.DesSerialized(WorkBaseDirectory + "\\CPContadorAutorizado.xml");
+            var NotaAclaratorias = NotaAclaratoria.DesSerialized(WorkBaseDirectory + "\\NotaAclaratoria.xml");
+            var CPPruebas = CPPrueba.DesSerialized(WorkBaseDirectory + "\\CPPrueba.xml");
+            var ICAnexo4s = ICAnexo4.DesSerialized(WorkBaseDirectory + "\\ICAnexo4.xml");
+            var ICAnexo5s = ICAnexo5.DesSerialized(WorkBaseDirectory + "\\ICAnexo5.xml");
+            var CIDatosPendientess = CIDatosPendientes.DesSerialized(WorkBaseDirectory + "\\CIDatosPendientes.xml");
+            var CPRepresentanteLegals = CPRepresentanteLegal.DesSerialized(WorkBaseDirectory + "\\CPRepresentanteLegal.xml");
+            var CPIdentificacionContribuyentes = CPIdentificacionContribuyente.DesSerialized(WorkBaseDirectory + "\\CPIdentificacionContribuyente.xml");
+            var CPPruebaEntregas = CPPruebaEntrega.DesSerialized(WorkBaseDirectory + "\\CPPruebaEntrega.xml");
+            var ICAnexo4Retenedors = ICAnexo4Retenedor.DesSerialized(WorkBaseDirectory + "\\ICAnexo4Retenedor.xml");
+            var InformeFiscals = InformeFiscal.DesSerialized(WorkBaseDirectory + "\\InformeFiscal.xml");
 
-            List<CIPersonasPorEstablecimientos> CIPersonasPorEstablecimientoss = CIPersonasPorEstablecimientos.DesSerialized(WorkBaseDirectory + "\\CIPersonasPorEstablecimientos.xml");
-            List<ICAnexo2> ICAnexo2s = ICAnexo2.DesSerialized(WorkBaseDirectory + "\\ICAnexo2.xml");
-            List<ICAnexo1> ICAnexo1s = ICAnexo1.DesSerialized(WorkBaseDirectory + "\\ICAnexo1.xml");
-            List<ICAnexo1Retenedor> ICAnexo1Retenedors = ICAnexo1Retenedor.DesSerialized(WorkBaseDirectory + "\\ICAnexo1Retenedor.xml");
-            List<ICAnexo2Retenedor> ICAnexo2Retenedors = ICAnexo2Retenedor.DesSerialized(WorkBaseDirectory + "\\ICAnexo2Retenedor.xml");
-            List<ICAnexo5Detalle> ICAnexo5Detalles = ICAnexo5Detalle.DesSerialized(WorkBaseDirectory + "\\ICAnexo5Detalle.xml");
+            var CIPersonasPorEstablecimientoss = CIPersonasPorEstablecimientos.DesSerialized(WorkBaseDirectory + "\\CIPersonasPorEstablecimientos.xml");
+            var ICAnexo2s = ICAnexo2.DesSerialized(WorkBaseDirectory + "\\ICAnexo2.xml");
+            var ICAnexo1s = ICAnexo1.DesSerialized(WorkBaseDirectory + "\\ICAnexo1.xml");
+            var ICAnexo1Retenedors = ICAnexo1Retenedor.DesSerialized(WorkBaseDirectory + "\\ICAnexo1Retenedor.xml");
+            var ICAnexo2Retenedors = ICAnexo2Retenedor.DesSerialized(WorkBaseDirectory + "\\ICAnexo2Retenedor.xml");
+            var ICAnexo5Detalles = ICAnexo5Detalle.DesSerialized(WorkBaseDirectory + "\\ICAnexo5Detalle.xml");
 
-            List<CIPersonaFusionada> CIPersonaFusionadas = CIPersonaFusionada.DesSerialized(WorkBaseDirectory + "\\CIPersonaFusionada.xml");
+            var CIPersonaFusionadas = CIPersonaFusionada.DesSerialized(WorkBaseDirectory + "\\CIPersonaFusionada.xml");
             // The file name must match the one Export writes for CIPersonaFusionadas, even though
             // the list type is CIPersonaFusionada1.
-            List<CIPersonaFusionada1> CIPersonaFusionada1s = CIPersonaFusionadas.DesSerialized(WorkBaseDirectory + "\\CIPersonaFusionadas.xml");
-            List<CIPersonaEscindida> CIPersonaEscindidas = CIPersonaEscindida.DesSerialized(WorkBaseDirectory + "\\CIPersonaEscindida.xml");
-            List<CIControlada> CIControladas = CIControlada.DesSerialized(WorkBaseDirectory + "\\CIControlada.xml");
-            List<CIPersonalEscindente> CIPersonalEscindentes = CIPersonalEscindente.DesSerialized(WorkBaseDirectory + "\\CIPersonalEscindente.xml");
+            var CIPersonaFusionada1s = Torrazo.ExportImport.CIPersonaFusionadas.DesSerialized(WorkBaseDirectory + "\\CIPersonaFusionadas.xml");
+            var CIPersonaEscindidas = CIPersonaEscindida.DesSerialized(WorkBaseDirectory + "\\CIPersonaEscindida.xml");
+            var CIControladas = CIControlada.DesSerialized(WorkBaseDirectory + "\\CIControlada.xml");
+            var CIPersonalEscindentes = CIPersonalEscindente.DesSerialized(WorkBaseDirectory + "\\CIPersonalEscindente.xml");
 
             //Instanciar hashtable auxiliar para claves
             Hashtable NewKeysCIEstablecimientos = new Hashtable();
@@ -245,7 +245,7 @@ namespace Torrazo.ExportImport
                 List<int> KeysEstablecimientos = new List<int>();
                 // The old keys must be captured before SubmitChanges, because the submit
                 // overwrites cieID and cipID on these same objects with the generated identities.
-                foreach (CIEstablecimientos Establecimiento in CIEstablecimientoss)
+                foreach (var Establecimiento in CIEstablecimientoss)
                 {
                     //Adiciona en hashtable clave de base de Exportacion
                     NewKeysCIEstablecimientos.Add(Establecimiento.cieID, 0);
@@ -255,7 +255,7 @@ namespace Torrazo.ExportImport
                 // The key lists keep the original order of the entity lists. The loops below pair
                 // them by index: KeysPersonas[i] belongs to CIPersonas[i].
                 List<int> KeysPersonas = new List<int>();
-                foreach (CIPersona CIPer in CIPersonas)
+                foreach (var CIPer in CIPersonas)
                 {
                     //Adiciona en hashtable clave de base de Exportacion
                     NewKeysCIPersona.Add(CIPer.cipID, 0);
@@ -285,7 +285,7 @@ namespace Torrazo.ExportImport
                 }
 
                 //Rehacer relaciones entre tablas
-                foreach (CIPersonasPorEstablecimientos PersonasPorEstablecimientos in CIPersonasPorEstablecimientoss)
+                foreach (var PersonasPorEstablecimientos in CIPersonasPorEstablecimientoss)
                 {
                     // An old key with no match in the hashtable yields null, and unboxing null to
                     // int throws NullReferenceException. Every referenced establecimiento and
@@ -294,26 +294,26 @@ namespace Torrazo.ExportImport
                     PersonasPorEstablecimientos.cipID = (int)NewKeysCIPersona[PersonasPorEstablecimientos.cipID];
                 }
 
-                foreach (ICAnexo2 oICAnexo2 in ICAnexo2s)
+                foreach (var oICAnexo2 in ICAnexo2s)
                 {
                     // ICAnexo2 and ICAnexo1 reference establecimientos only, so only cieID is
                     // remapped.
                     oICAnexo2.cieID = (int)NewKeysCIEstablecimientos[oICAnexo2.cieID];
                 }
 
-                foreach (ICAnexo1 oICAnexo1 in ICAnexo1s)
+                foreach (var oICAnexo1 in ICAnexo1s)
                 {
                     oICAnexo1.cieID = (int)NewKeysCIEstablecimientos[oICAnexo1.cieID];
                 }
 
-                foreach (ICAnexo1Retenedor oICAnexo1Retenedor in ICAnexo1Retenedors)
+                foreach (var oICAnexo1Retenedor in ICAnexo1Retenedors)
                 {
                     // The Retenedor annexes 1 and 2 reference personas only, so only cipID is
                     // remapped.
                     oICAnexo1Retenedor.cipID = (int)NewKeysCIPersona[oICAnexo1Retenedor.cipID];
                 }
 
-                foreach (ICAnexo2Retenedor oICAnexo2Retenedor in ICAnexo2Retenedors)
+                foreach (var oICAnexo2Retenedor in ICAnexo2Retenedors)
                 {
                     oICAnexo2Retenedor.cipID = (int)NewKeysCIPersona[oICAnexo2Retenedor.cipID];
                 }

@@ -1,0 +1,197 @@
+namespace Torrazo
+{
+    partial class frmMain
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.mnuPrincipal = new System.Windows.Forms.MenuStrip();
+            this.mnuArchivo = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
+            this.pnlDictamenes = new System.Windows.Forms.Panel();
+            this.lblRFC = new System.Windows.Forms.Label();
+            this.txtRFC = new System.Windows.Forms.TextBox();
+            this.lblEjercicioFiscal = new System.Windows.Forms.Label();
+            this.cmbEjercicioFiscal = new System.Windows.Forms.ComboBox();
+            this.btnNuevo = new System.Windows.Forms.Button();
+            this.dgvDictamenes = new System.Windows.Forms.DataGridView();
+            this.btnAbrir = new System.Windows.Forms.Button();
+            this.btnEliminar = new System.Windows.Forms.Button();
+            this.lblDictamenActual = new System.Windows.Forms.Label();
+            this.mnuPrincipal.SuspendLayout();
+            this.pnlDictamenes.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvDictamenes)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // mnuPrincipal
+            // 
+            this.mnuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuArchivo,
+            this.mnuDictamen});
+            this.mnuPrincipal.Location = new System.Drawing.Point(0, 0);
+            this.mnuPrincipal.Name = "mnuPrincipal";
+            this.mnuPrincipal.Size = new System.Drawing.Size(1000, 24);
+            this.mnuPrincipal.TabIndex = 0;
+            // 
+            // mnuArchivo
+            // 
+            this.mnuArchivo.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuSalir});
+            this.mnuArchivo.Name = "mnuArchivo";
+            this.mnuArchivo.Text = "&Archivo";
+            // 
+            // mnuSalir
+            // 
+            this.mnuSalir.Name = "mnuSalir";
+            this.mnuSalir.Text = "&Salir";
+            this.mnuSalir.Click += new System.EventHandler(this.mnuSalir_Click);
+            // 
+            // mnuDictamen
+            // 
+            this.mnuDictamen.Enabled = false;
+            this.mnuDictamen.Name = "mnuDictamen";
+            this.mnuDictamen.Text = "&Dictamen";
+            // 
+            // pnlDictamenes
+            // 
+            this.pnlDictamenes.Controls.Add(this.lblRFC);
+            this.pnlDictamenes.Controls.Add(this.txtRFC);
+            this.pnlDictamenes.Controls.Add(this.lblEjercicioFiscal);
+            this.pnlDictamenes.Controls.Add(this.cmbEjercicioFiscal);
+            this.pnlDictamenes.Controls.Add(this.btnNuevo);
+            this.pnlDictamenes.Controls.Add(this.dgvDictamenes);
+            this.pnlDictamenes.Controls.Add(this.btnAbrir);
+            this.pnlDictamenes.Controls.Add(this.btnEliminar);
+            this.pnlDictamenes.Controls.Add(this.lblDictamenActual);
+            this.pnlDictamenes.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pnlDictamenes.Location = new System.Drawing.Point(0, 24);
+            this.pnlDictamenes.Name = "pnlDictamenes";
+            this.pnlDictamenes.Size = new System.Drawing.Size(280, 676);
+            this.pnlDictamenes.TabIndex = 1;
+            // 
+            // lblRFC
+            // 
+            this.lblRFC.AutoSize = true;
+            this.lblRFC.Location = new System.Drawing.Point(8, 12);
+            this.lblRFC.Name = "lblRFC";
+            this.lblRFC.Text = "RFC:";
+            // 
+            // txtRFC
+            // 
+            this.txtRFC.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtRFC.Location = new System.Drawing.Point(80, 9);
+            this.txtRFC.MaxLength = 13;
+            this.txtRFC.Name = "txtRFC";
+            this.txtRFC.Size = new System.Drawing.Size(190, 20);
+            this.txtRFC.TabIndex = 0;
+            // 
+            // lblEjercicioFiscal
+            // 
+            this.lblEjercicioFiscal.AutoSize = true;
+            this.lblEjercicioFiscal.Location = new System.Drawing.Point(8, 40);
+            this.lblEjercicioFiscal.Name = "lblEjercicioFiscal";
+            this.lblEjercicioFiscal.Text = "Ejercicio:";
+            // 
+            // cmbEjercicioFiscal
+            // 
+            this.cmbEjercicioFiscal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbEjercicioFiscal.Location = new System.Drawing.Point(80, 37);
+            this.cmbEjercicioFiscal.Name = "cmbEjercicioFiscal";
+            this.cmbEjercicioFiscal.Size = new System.Drawing.Size(100, 21);
+            this.cmbEjercicioFiscal.TabIndex = 1;
+            // 
+            // btnNuevo
+            // 
+            this.btnNuevo.Location = new System.Drawing.Point(190, 36);
+            this.btnNuevo.Name = "btnNuevo";
+            this.btnNuevo.Size = new System.Drawing.Size(80, 23);
+            this.btnNuevo.TabIndex = 2;
+            this.btnNuevo.Text = "Crear";
+            this.btnNuevo.Click += new System.EventHandler(this.btnNuevo_Click);
+            // 
+            // dgvDictamenes
+            // 
+            this.dgvDictamenes.AllowUserToAddRows = false;
+            this.dgvDictamenes.AllowUserToDeleteRows = false;
+            this.dgvDictamenes.Location = new System.Drawing.Point(8, 70);
+            this.dgvDictamenes.MultiSelect = false;
+            this.dgvDictamenes.Name = "dgvDictamenes";
+            this.dgvDictamenes.ReadOnly = true;
+            this.dgvDictamenes.RowHeadersVisible = false;
+            this.dgvDictamenes.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvDictamenes.Size = new System.Drawing.Size(262, 400);
+            this.dgvDictamenes.TabIndex = 3;
+            this.dgvDictamenes.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.btnAbrir_Click);
+            // 
+            // btnAbrir
+            // 
+            this.btnAbrir.Location = new System.Drawing.Point(8, 478);
+            this.btnAbrir.Name = "btnAbrir";
+            this.btnAbrir.Size = new System.Drawing.Size(80, 23);
+            this.btnAbrir.TabIndex = 4;
+            this.btnAbrir.Text = "Abrir";
+            this.btnAbrir.Click += new System.EventHandler(this.btnAbrir_Click);
+            // 
+            // btnEliminar
+            // 
+            this.btnEliminar.Location = new System.Drawing.Point(96, 478);
+            this.btnEliminar.Name = "btnEliminar";
+            this.btnEliminar.Size = new System.Drawing.Size(80, 23);
+            this.btnEliminar.TabIndex = 5;
+            this.btnEliminar.Text = "Eliminar";
+            this.btnEliminar.Click += new System.EventHandler(this.btnEliminar_Click);
+            // 
+            // lblDictamenActual
+            // 
+            this.lblDictamenActual.Location = new System.Drawing.Point(8, 510);
+            this.lblDictamenActual.Name = "lblDictamenActual";
+            this.lblDictamenActual.Size = new System.Drawing.Size(262, 40);
+            this.lblDictamenActual.TabIndex = 6;
+            // 
+            // frmMain
+            // 
+            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.Controls.Add(this.pnlDictamenes);
+            this.Controls.Add(this.mnuPrincipal);
+            this.IsMdiContainer = true;
+            this.MainMenuStrip = this.mnuPrincipal;
+            this.Name = "frmMain";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Sistema Torrazo - Dictamen";
+            this.Load += new System.EventHandler(this.frmMain_Load);
+            this.mnuPrincipal.ResumeLayout(false);
+            this.mnuPrincipal.PerformLayout();
+            this.pnlDictamenes.ResumeLayout(false);
+            this.pnlDictamenes.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvDictamenes)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.MenuStrip mnuPrincipal;
+        private System.Windows.Forms.ToolStripMenuItem mnuArchivo;
+        private System.Windows.Forms.ToolStripMenuItem mnuSalir;
+        private System.Windows.Forms.ToolStripMenuItem mnuDictamen;
+        private System.Windows.Forms.Panel pnlDictamenes;
+        private System.Windows.Forms.Label lblRFC;
+        private System.Windows.Forms.TextBox txtRFC;
+        private System.Windows.Forms.Label lblEjercicioFiscal;
+        private System.Windows.Forms.ComboBox cmbEjercicioFiscal;
+        private System.Windows.Forms.Button btnNuevo;
+        private System.Windows.Forms.DataGridView dgvDictamenes;
+        private System.Windows.Forms.Button btnAbrir;
+        private System.Windows.Forms.Button btnEliminar;
+        private System.Windows.Forms.Label lblDictamenActual;
+    }
+}

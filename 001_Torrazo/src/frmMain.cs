@@ -1,0 +1,145 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Torrazo.Clases;
+
+namespace Torrazo
+{
+    /// <summary>
+    /// The main window: the list of dictámenes, and the screens of the open one as MDI children.
+    /// </summary>
+    public partial class frmMain : Form
+    {
+        public static TorrazoSession Session = new TorrazoSession();
+
+        public frmMain()
+        {
+            InitializeComponent();
+        }
+
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                cmbEjercicioFiscal.DataSource = DAL.CatEjercicioFiscalSelectActivo.SelectAll().Tables[0];
+                cmbEjercicioFiscal.DisplayMember = "cefAnio";
+                cmbEjercicioFiscal.ValueMember = "cefAnio";
+                this.RefreshDictamenes();
+                this.ShowDictamenActual();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowError(ex);
+            }
+        }
+
+        private void RefreshDictamenes()
+        {
+            dgvDictamenes.DataSource = DAL.Dictamen.SelectToGrid().Tables[0];
+        }
+
+        private void ShowDictamenActual()
+        {
+            bool abierto = Session.CurrentRFC != null;
+            lblDictamenActual.Text = abierto
+                ? string.Format("Dictamen abierto: {0} - {1}", Session.CurrentRFC, Session.CurrentEjercicioFiscal)
+                : "Ningún dictamen abierto";
+            mnuDictamen.Enabled = abierto;
+        }
+
+        private void btnNuevo_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string rfc = txtRFC.Text.Trim().ToUpper();
+                if (rfc.Length == 0 || cmbEjercicioFiscal.SelectedValue == null)
+                {
+                    MessageBox.Show("Debe capturar el RFC y elegir el ejercicio fiscal", TextosGenerales.MessageBoxTitleText);
+                    return;
+                }
+                DAL.Dictamen.Insert(rfc, Convert.ToInt32(cmbEjercicioFiscal.SelectedValue));
+                txtRFC.Clear();
+                this.RefreshDictamenes();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowError(ex);
+            }
+        }
+
+        private void btnAbrir_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dgvDictamenes.CurrentRow == null)
+                    return;
+                DataRowView fila = (DataRowView)dgvDictamenes.CurrentRow.DataBoundItem;
+                this.AbrirDictamen(fila["dRFC"].ToString(), Convert.ToInt32(fila["dEjercicioFiscal"]));
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowError(ex);
+            }
+        }
+
+        /// <summary>
+        /// Opens the dictamen of an RFC and fiscal year: the screens that follow work on it.
+        /// </summary>
+        public void AbrirDictamen(string rfc, int ejercicioFiscal)
+        {
+            DataTable dictamen = DAL.Dictamen.Select(rfc, ejercicioFiscal).Tables[0];
+            if (dictamen.Rows.Count == 0)
+                return;
+            foreach (Form hijo in this.MdiChildren)
+                hijo.Close();
+            Session.CurrentRFC = dictamen.Rows[0]["dRFC"].ToString();
+            Session.CurrentEjercicioFiscal = Convert.ToInt32(dictamen.Rows[0]["dEjercicioFiscal"]);
+            this.ShowDictamenActual();
+        }
+
+        private void btnEliminar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dgvDictamenes.CurrentRow == null)
+                    return;
+                DataRowView fila = (DataRowView)dgvDictamenes.CurrentRow.DataBoundItem;
+                string rfc = fila["dRFC"].ToString();
+                int ejercicioFiscal = Convert.ToInt32(fila["dEjercicioFiscal"]);
+                if (MessageBox.Show(string.Format("¿Desea eliminar el dictamen {0} - {1}?", rfc, ejercicioFiscal), TextosGenerales.MessageBoxTitleText, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                    return;
+                string errorNumber, errorMessage;
+                DAL.Dictamen.Delete(rfc, ejercicioFiscal, out errorNumber, out errorMessage);
+                if (errorMessage.Length > 0)
+                    MessageBox.Show(errorMessage, TextosGenerales.MessageBoxTitleText);
+                else if (rfc == Session.CurrentRFC && ejercicioFiscal == Session.CurrentEjercicioFiscal)
+                {
+                    foreach (Form hijo in this.MdiChildren)
+                        hijo.Close();
+                    Session.CurrentRFC = null;
+                    Session.CurrentEjercicioFiscal = 0;
+                    this.ShowDictamenActual();
+                }
+                this.RefreshDictamenes();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowError(ex);
+            }
+        }
+
+        /// <summary>
+        /// Shows a screen of the open dictamen inside the main window.
+        /// </summary>
+        private void AbrirPantalla(Form pantalla)
+        {
+            pantalla.MdiParent = this;
+            pantalla.Show();
+        }
+
+        private void mnuSalir_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
