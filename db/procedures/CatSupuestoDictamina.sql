@@ -1,0 +1,15 @@
+-- CatSupuestoDictamina: the combo binds ValueMember "ID" (= csdCve).
+DROP PROCEDURE IF EXISTS CatSupuestoDictaminaSelectByEjercicioFiscal;
+DROP PROCEDURE IF EXISTS CatSupuestoDictaminaSelect;
+DELIMITER //
+CREATE PROCEDURE CatSupuestoDictaminaSelectByEjercicioFiscal(IN dEjercicioFiscal INT)
+BEGIN
+  SELECT s.csdCve AS ID, s.csdDescripcion, s.dEjercicioFiscal, s.csdActivo FROM CatSupuestoDictamina s
+    WHERE s.dEjercicioFiscal = dEjercicioFiscal AND s.csdActivo = 1 ORDER BY s.csdCve;
+END //
+CREATE PROCEDURE CatSupuestoDictaminaSelect(IN csdCve VARCHAR(10))
+BEGIN
+  SELECT s.csdCve, s.csdDescripcion, s.dEjercicioFiscal, s.csdActivo FROM CatSupuestoDictamina s
+    WHERE s.csdCve = csdCve;
+END //
+DELIMITER ;
