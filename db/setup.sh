@@ -39,7 +39,7 @@ if [ "$FRESH" = "--fresh" ]; then
 fi
 $SQL -e "CREATE DATABASE IF NOT EXISTS \`$DB\` CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci"
 
-for f in "$DIR/tables.sql" "$DIR/catalogs.sql" $(ls "$DIR"/procedures/*.sql 2>/dev/null | sort); do
+for f in "$DIR/tables.sql" "$DIR/catalogs.sql" "$DIR"/procedures/*.sql; do
     $SQL "$DB" < "$f" || { echo "db/setup.sh: error loading $f" >&2; exit 1; }
 done
 echo "db/setup.sh: database $DB loaded"
