@@ -59,6 +59,16 @@ BEGIN
         ica2rImpuestoDeterminado = IFNULL(ica2rImpuestoDeterminado, ''), ica2rImpuestoPagado = IFNULL(ica2rImpuestoPagado, ''),
         ica2rDiferenciasDeterminadas = IFNULL(ica2rDiferenciasDeterminadas, ''),
         ica2rFolioOperacionPago = IFNULL(ica2rFolioOperacionPago, '');
+    -- Annex 4 follows annex 2: the month's differences of all the taxpayer's persons.
+    INSERT INTO ICAnexo4Retenedor (dRFC, dEjercicioFiscal, ica4rMesNumero, ica4rTotal)
+    SELECT p.dRFC, p.dEjercicioFiscal, ica2rMesNumero,
+           CAST(CAST(IFNULL(SUM(CAST(NULLIF(TRIM(a.ica2rDiferenciasDeterminadas), '') AS DECIMAL(20,2))), 0) AS SIGNED) AS CHAR)
+    FROM CIPersona p
+    JOIN CIPersona q ON q.dRFC = p.dRFC AND q.dEjercicioFiscal = p.dEjercicioFiscal
+    LEFT JOIN ICAnexo2Retenedor a ON a.cipID = q.cipID AND a.ica2rMesNumero = ica2rMesNumero
+    WHERE p.cipID = cipID
+    GROUP BY p.dRFC, p.dEjercicioFiscal
+    ON DUPLICATE KEY UPDATE ica4rTotal = VALUES(ica4rTotal);
     CALL ICAnexo2RetenedorSelectByCipIDAndIca2rMesNumero(cipID, ica2rMesNumero);
 END //
 

@@ -20,8 +20,9 @@ BEGIN
     WHERE t.dRFC = dRFC AND t.dEjercicioFiscal = dEjercicioFiscal AND t.ica4rMesNumero = ica4rMesNumero;
 END //
 
--- (Re)computes the 12 months from annex 2: the differences determined (tax that had to be
--- paid less tax paid) of all the persons of the month; negative when more was paid.
+-- Completes the 12 months from annex 2 (ICAnexo2RetenedorInsertOrUpdate keeps the saved months
+-- up to date): the differences determined (tax that had to be paid less tax paid) of all the
+-- persons of the month; negative when more was paid.
 CREATE PROCEDURE ICAnexo4RetCompletaDatos(IN RFC VARCHAR(20), IN EjercicioFiscal INT)
 BEGIN
     DECLARE vMes INT DEFAULT 1;
