@@ -234,7 +234,7 @@ namespace Torrazo.InformacionCuantitativa
             this.tabGroupMainInformacionCuantitativa.Location = new System.Drawing.Point(12, 52);
             this.tabGroupMainInformacionCuantitativa.Name = "tabGroupMainInformacionCuantitativa";
             this.tabGroupMainInformacionCuantitativa.SelectedIndex = 0;
-            this.tabGroupMainInformacionCuantitativa.Size = new System.Drawing.Size(1156, 656);
+            this.tabGroupMainInformacionCuantitativa.Size = new System.Drawing.Size(976, 616);
             this.tabGroupMainInformacionCuantitativa.TabIndex = 3;
             this.tabGroupMainInformacionCuantitativa.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabGroupMainInformacionCuantitativa_Selected);
             // 
@@ -247,11 +247,10 @@ namespace Torrazo.InformacionCuantitativa
             this.tabIdentificacionContribuyente.Controls.Add(this.gA1Ret);
             this.tabIdentificacionContribuyente.Controls.Add(this.gA1Ret2);
             this.tabIdentificacionContribuyente.Controls.Add(this.btnAnexo1RetSave);
-            this.tabIdentificacionContribuyente.AutoScroll = true;
             this.tabIdentificacionContribuyente.Location = new System.Drawing.Point(4, 22);
             this.tabIdentificacionContribuyente.Name = "tabIdentificacionContribuyente";
             this.tabIdentificacionContribuyente.Padding = new System.Windows.Forms.Padding(3);
-            this.tabIdentificacionContribuyente.Size = new System.Drawing.Size(1148, 630);
+            this.tabIdentificacionContribuyente.Size = new System.Drawing.Size(968, 590);
             this.tabIdentificacionContribuyente.TabIndex = 0;
             this.tabIdentificacionContribuyente.Text = "Anexo 1";
             this.tabIdentificacionContribuyente.UseVisualStyleBackColor = true;
@@ -265,11 +264,10 @@ namespace Torrazo.InformacionCuantitativa
             this.tabAnexo2.Controls.Add(this.lblA2RetFolioAcumulado);
             this.tabAnexo2.Controls.Add(this.gvA2RetFoliosAcumulados);
             this.tabAnexo2.Controls.Add(this.btnA2Ret2Save);
-            this.tabAnexo2.AutoScroll = true;
             this.tabAnexo2.Location = new System.Drawing.Point(4, 22);
             this.tabAnexo2.Name = "tabAnexo2";
             this.tabAnexo2.Padding = new System.Windows.Forms.Padding(3);
-            this.tabAnexo2.Size = new System.Drawing.Size(1148, 630);
+            this.tabAnexo2.Size = new System.Drawing.Size(968, 590);
             this.tabAnexo2.TabIndex = 1;
             this.tabAnexo2.Text = "Anexo 2";
             this.tabAnexo2.UseVisualStyleBackColor = true;
@@ -385,7 +383,7 @@ namespace Torrazo.InformacionCuantitativa
             this.tabAnexo3.Location = new System.Drawing.Point(4, 22);
             this.tabAnexo3.Name = "tabAnexo3";
             this.tabAnexo3.Padding = new System.Windows.Forms.Padding(3);
-            this.tabAnexo3.Size = new System.Drawing.Size(1148, 630);
+            this.tabAnexo3.Size = new System.Drawing.Size(968, 590);
             this.tabAnexo3.TabIndex = 2;
             this.tabAnexo3.Text = "Anexo 3";
             this.tabAnexo3.UseVisualStyleBackColor = true;
@@ -420,11 +418,10 @@ namespace Torrazo.InformacionCuantitativa
             this.tabAnexo4.Controls.Add(this.txtA4M12);
             this.tabAnexo4.Controls.Add(this.lblA4Total);
             this.tabAnexo4.Controls.Add(this.txtA4Total);
-            this.tabAnexo4.AutoScroll = true;
             this.tabAnexo4.Location = new System.Drawing.Point(4, 22);
             this.tabAnexo4.Name = "tabAnexo4";
             this.tabAnexo4.Padding = new System.Windows.Forms.Padding(3);
-            this.tabAnexo4.Size = new System.Drawing.Size(1148, 630);
+            this.tabAnexo4.Size = new System.Drawing.Size(968, 590);
             this.tabAnexo4.TabIndex = 3;
             this.tabAnexo4.Text = "Anexo 4";
             this.tabAnexo4.UseVisualStyleBackColor = true;
@@ -444,14 +441,14 @@ namespace Torrazo.InformacionCuantitativa
             this.cmbA1RetCipID.FormattingEnabled = true;
             this.cmbA1RetCipID.Location = new System.Drawing.Point(290, 9);
             this.cmbA1RetCipID.Name = "cmbA1RetCipID";
-            this.cmbA1RetCipID.Size = new System.Drawing.Size(400, 21);
+            this.cmbA1RetCipID.Size = new System.Drawing.Size(220, 21);
             this.cmbA1RetCipID.TabIndex = 1;
             this.cmbA1RetCipID.SelectedIndexChanged += new System.EventHandler(this.cmbA1RetCipID_SelectedIndexChanged_1);
             // 
             // lblA1RetDescripcion
             // 
             this.lblA1RetDescripcion.AutoSize = true;
-            this.lblA1RetDescripcion.Location = new System.Drawing.Point(710, 12);
+            this.lblA1RetDescripcion.Location = new System.Drawing.Point(520, 12);
             this.lblA1RetDescripcion.Name = "lblA1RetDescripcion";
             this.lblA1RetDescripcion.Size = new System.Drawing.Size(24, 13);
             this.lblA1RetDescripcion.TabIndex = 2;
@@ -459,10 +456,10 @@ namespace Torrazo.InformacionCuantitativa
             // 
             // txtA1RetenedorRFC
             // 
-            this.txtA1RetenedorRFC.Location = new System.Drawing.Point(745, 9);
+            this.txtA1RetenedorRFC.Location = new System.Drawing.Point(555, 9);
             this.txtA1RetenedorRFC.Name = "txtA1RetenedorRFC";
             this.txtA1RetenedorRFC.ReadOnly = true;
-            this.txtA1RetenedorRFC.Size = new System.Drawing.Size(150, 20);
+            this.txtA1RetenedorRFC.Size = new System.Drawing.Size(110, 20);
             this.txtA1RetenedorRFC.TabIndex = 3;
             // 
             // gA1Ret
@@ -473,7 +470,7 @@ namespace Torrazo.InformacionCuantitativa
             this.gA1Ret.Location = new System.Drawing.Point(8, 40);
             this.gA1Ret.Name = "gA1Ret";
             this.gA1Ret.Rows = 3;
-            this.gA1Ret.Size = new System.Drawing.Size(1130, 270);
+            this.gA1Ret.Size = new System.Drawing.Size(952, 270);
             this.gA1Ret.TabIndex = 4;
             this.gA1Ret.LeaveCell += new FlexCell.Grid.LeaveCellEventHandler(this.g1_LeaveCell);
             // 
@@ -485,14 +482,14 @@ namespace Torrazo.InformacionCuantitativa
             this.gA1Ret2.Location = new System.Drawing.Point(8, 318);
             this.gA1Ret2.Name = "gA1Ret2";
             this.gA1Ret2.Rows = 3;
-            this.gA1Ret2.Size = new System.Drawing.Size(1130, 250);
+            this.gA1Ret2.Size = new System.Drawing.Size(952, 230);
             this.gA1Ret2.TabIndex = 5;
             this.gA1Ret2.LeaveCell += new FlexCell.Grid.LeaveCellEventHandler(this.g2_LeaveCell);
             // 
             // btnAnexo1RetSave
             // 
             this.btnAnexo1RetSave.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
-            this.btnAnexo1RetSave.Location = new System.Drawing.Point(1038, 576);
+            this.btnAnexo1RetSave.Location = new System.Drawing.Point(860, 556);
             this.btnAnexo1RetSave.Name = "btnAnexo1RetSave";
             this.btnAnexo1RetSave.Size = new System.Drawing.Size(100, 25);
             this.btnAnexo1RetSave.TabIndex = 6;
@@ -544,18 +541,19 @@ namespace Torrazo.InformacionCuantitativa
             // 
             // gA2RetPrincipal
             // 
-            this.gA2RetPrincipal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+            this.gA2RetPrincipal.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
             this.gA2RetPrincipal.Cols = 12;
             this.gA2RetPrincipal.Enabled = false;
             this.gA2RetPrincipal.Location = new System.Drawing.Point(8, 40);
             this.gA2RetPrincipal.Name = "gA2RetPrincipal";
             this.gA2RetPrincipal.Rows = 2;
-            this.gA2RetPrincipal.Size = new System.Drawing.Size(1130, 330);
+            this.gA2RetPrincipal.Size = new System.Drawing.Size(952, 330);
             this.gA2RetPrincipal.TabIndex = 3;
             this.gA2RetPrincipal.LeaveCell += new FlexCell.Grid.LeaveCellEventHandler(this.gPrincipal_LeaveCell);
             // 
             // lblA2RetFolioAcumulado
             // 
+            this.lblA2RetFolioAcumulado.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
             this.lblA2RetFolioAcumulado.AutoSize = true;
             this.lblA2RetFolioAcumulado.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblA2RetFolioAcumulado.Location = new System.Drawing.Point(8, 380);
@@ -568,20 +566,20 @@ namespace Torrazo.InformacionCuantitativa
             // 
             this.gvA2RetFoliosAcumulados.AllowUserToAddRows = false;
             this.gvA2RetFoliosAcumulados.AllowUserToDeleteRows = false;
-            this.gvA2RetFoliosAcumulados.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left));
+            this.gvA2RetFoliosAcumulados.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
             this.gvA2RetFoliosAcumulados.BackgroundColor = System.Drawing.SystemColors.Window;
             this.gvA2RetFoliosAcumulados.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gvA2RetFoliosAcumulados.Location = new System.Drawing.Point(8, 400);
             this.gvA2RetFoliosAcumulados.Name = "gvA2RetFoliosAcumulados";
             this.gvA2RetFoliosAcumulados.ReadOnly = true;
-            this.gvA2RetFoliosAcumulados.Size = new System.Drawing.Size(500, 168);
+            this.gvA2RetFoliosAcumulados.Size = new System.Drawing.Size(500, 148);
             this.gvA2RetFoliosAcumulados.TabIndex = 5;
             // 
             // btnA2Ret2Save
             // 
             this.btnA2Ret2Save.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnA2Ret2Save.Enabled = false;
-            this.btnA2Ret2Save.Location = new System.Drawing.Point(1038, 576);
+            this.btnA2Ret2Save.Location = new System.Drawing.Point(860, 556);
             this.btnA2Ret2Save.Name = "btnA2Ret2Save";
             this.btnA2Ret2Save.Size = new System.Drawing.Size(100, 25);
             this.btnA2Ret2Save.TabIndex = 6;
@@ -1802,7 +1800,7 @@ namespace Torrazo.InformacionCuantitativa
             // 
             this.gvA3Ret.AllowUserToAddRows = false;
             this.gvA3Ret.AllowUserToDeleteRows = false;
-            this.gvA3Ret.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+            this.gvA3Ret.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
             this.gvA3Ret.BackgroundColor = System.Drawing.SystemColors.Window;
             this.gvA3Ret.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gvA3Ret.Location = new System.Drawing.Point(8, 440);
@@ -1810,7 +1808,7 @@ namespace Torrazo.InformacionCuantitativa
             this.gvA3Ret.Name = "gvA3Ret";
             this.gvA3Ret.ReadOnly = true;
             this.gvA3Ret.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.gvA3Ret.Size = new System.Drawing.Size(1042, 150);
+            this.gvA3Ret.Size = new System.Drawing.Size(900, 150);
             this.gvA3Ret.TabIndex = 100;
             // 
             // lblA3ImporteTotalGrid
@@ -2167,7 +2165,7 @@ namespace Torrazo.InformacionCuantitativa
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1180, 720);
+            this.ClientSize = new System.Drawing.Size(1000, 680);
             this.Controls.Add(this.lblTituloPrincipalNombre);
             this.Controls.Add(this.lblEjercicioFiscalCI);
             this.Controls.Add(this.lblEjercicioFCI);
