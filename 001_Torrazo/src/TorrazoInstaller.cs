@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Configuration.Install;
 using System.IO;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using SqlServerOnMariaDb;
 
 namespace Torrazo
 {

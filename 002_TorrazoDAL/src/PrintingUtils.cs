@@ -1,6 +1,6 @@
 using System;
 using System.Configuration;
-using System.Data.SqlClient;
+using SqlServerOnMariaDb;
 
 using System.Xml;
 using System.Xml.XPath;

@@ -91,11 +91,11 @@ namespace Torrazo.DAL
                 // The using block closes the connection on every exit, including when reading
                 // throws. The XML is fully copied into a string before the close, so the returned
                 // value does not need the connection to stay open.
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     // ExecuteXmlReader requires an open connection and does not open one itself.
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateCPPersonas";
                     // AddWithValue infers nvarchar from the string. A null RFC is not turned into
@@ -134,10 +134,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateCPDocumentos";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -227,10 +227,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateCIPersona";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -259,10 +259,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateCIEstablecimiento";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -423,10 +423,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateICAnexo1";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -451,10 +451,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateICAnexo2";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -479,10 +479,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateICAnexo3";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -507,10 +507,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateICAnexo4";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -535,10 +535,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateICAnexo5";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -567,10 +567,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateICAnexo5Detalle";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -595,10 +595,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateICAnexo6";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -628,10 +628,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     // This is the Retenedor variant. Keep this name paired with annex 1 if
                     // procedures are renamed.
@@ -658,10 +658,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateICAnexo2Retenedor";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -686,10 +686,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateICAnexo3Retenedor";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -714,10 +714,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateICAnexo4Retenedor";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -747,10 +747,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateNotaAclaratoria";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -779,10 +779,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateInformeFiscal";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);
@@ -811,10 +811,10 @@ namespace Torrazo.DAL
             string xmlResult = string.Empty;
             try
             {
-                using (System.Data.SqlClient.SqlConnection conexion = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
+                using (SqlServerOnMariaDb.SqlConnection conexion = new SqlServerOnMariaDb.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings[dbx].ToString()))
                 {
                     conexion.Open();
-                    System.Data.SqlClient.SqlCommand sqlcmdm = new System.Data.SqlClient.SqlCommand();
+                    SqlServerOnMariaDb.SqlCommand sqlcmdm = new SqlServerOnMariaDb.SqlCommand();
                     sqlcmdm.CommandType = CommandType.StoredProcedure;
                     sqlcmdm.CommandText = "XmlGenerateOpinionProfesional";
                     sqlcmdm.Parameters.AddWithValue("dRFC", RFC);

@@ -21,7 +21,7 @@ namespace Torrazo.LinqDAL
     #endregion
 		
 		public TorrazoDBDataContext() : 
-				base(global::Torrazo.LinqDAL.Properties.Settings.Default.TorrazoDesktopConnectionString, mappingSource)
+				base(new global::SqlServerOnMariaDb.SqlConnection(global::Torrazo.LinqDAL.Properties.Settings.Default.TorrazoDesktopConnectionString), mappingSource)
 		{
 			OnCreated();
 		}
