@@ -2,7 +2,6 @@
 // printing "Execute" texts) running on MariaDB through the SQL Server stand-in.
 using System.IO;
 using System.Linq;
-using Torrazo.DAL;
 using Torrazo.LinqDAL;
 using Xunit;
 
@@ -15,8 +14,8 @@ namespace Torrazo.Tests
         {
             const string rfc = "SQL040101IM4"; const int year = 2020;
             string errorId, errorMessage, exported, reexported;
-            Dictamen.Delete(rfc, year, out errorId, out errorMessage);
-            Dictamen.Insert(rfc, year);
+            Torrazo.DAL.Dictamen.Delete(rfc, year, out errorId, out errorMessage);
+            Torrazo.DAL.Dictamen.Insert(rfc, year);
             using (var db = new TorrazoDBDataContext())
             {
                 var est = new CIEstablecimientos { dRFC = rfc, dEjercicioFiscal = year, cieCalle = "Reforma", cieNumeroExt = "10", cieNumeroInt = "", cmCve = "001", cieColonia = "Centro", cieCP = "06000", cieEntreCalle1 = "", cieEntreCalle2 = "", cieRegistroEstatal = "R-1" };
@@ -29,7 +28,7 @@ namespace Torrazo.Tests
                 db.SubmitChanges();
             }
             Torrazo.ExportImport.Main.Export(rfc, year, Path.GetTempPath(), out exported);
-            Dictamen.Delete(rfc, year, out errorId, out errorMessage);
+            Torrazo.DAL.Dictamen.Delete(rfc, year, out errorId, out errorMessage);
             Torrazo.ExportImport.Main.Import(exported);
             Torrazo.ExportImport.Main.Export(rfc, year, Path.GetTempPath(), out reexported);
 
@@ -67,7 +66,7 @@ namespace Torrazo.Tests
                 db.SubmitChanges();
             }
             Assert.Equal("<NotaAclaratoria dRFC=\"SQL040101NA1\" dEjercicioFiscal=\"2020\" naContribuyente=\"Díaz &amp; Hijos\" naCPAutorizado=\"Luis &lt;CP&gt;\" naNotaAclaratoria=\"Sin notas\" />",
-                XmlGenerate.NotaAclaratoria(rfc));
+                Torrazo.DAL.XmlGenerate.NotaAclaratoria(rfc));
         }
 
         [Fact]
@@ -82,7 +81,7 @@ namespace Torrazo.Tests
                 db.SubmitChanges();
             }
             Assert.Equal("<ElementosAnexo><ICAnexo4 ica4MesNumero=\"1\" ica4Total=\"100\" /><ICAnexo4 ica4MesNumero=\"2\" ica4Total=\"200\" /></ElementosAnexo>",
-                PrintingUtils.GetXMLAnexo4(rfc, 2020).OuterXml);
+                Torrazo.DAL.PrintingUtils.GetXMLAnexo4(rfc, 2020).OuterXml);
         }
     }
 }
