@@ -20,8 +20,9 @@ namespace Torrazo.LinqDAL
     partial void OnCreated();
     #endregion
 		
+		// The connectionStrings entry of the setting, read as .NET reads it (Mono's settings do not), on the SQL Server stand-in.
 		public TorrazoDBDataContext() : 
-				base(new global::SqlServerOnMariaDb.SqlConnection(global::Torrazo.LinqDAL.Properties.Settings.Default.TorrazoDesktopConnectionString), mappingSource)
+				base(new global::SqlServerOnMariaDb.SqlConnection(global::System.Configuration.ConfigurationManager.ConnectionStrings["Torrazo.LinqDAL.Properties.Settings.TorrazoDesktopConnectionString"].ConnectionString), mappingSource)
 		{
 			OnCreated();
 		}
