@@ -65,6 +65,8 @@ namespace SqlServerOnMariaDb
         // T-SQL → MariaDB: "Execute proc a, b" → "CALL proc(a, b)"; [name] → `name`, [dbo]. dropped,
         // [<path>\Name.mdf] (a database named by its file) → `Name`; SCOPE_IDENTITY() →
         // LAST_INSERT_ID() as a statement of its own; a leading "SELECT TOP (n)" → "LIMIT n".
+        // Brackets are translated rather than taken by sql_mode MSSQL, which on the whole session would
+        // also read "..." as identifiers (ANSI_QUOTES), || as concatenation and reserve function names.
         internal static string ToMariaDb(string t)
         {
             Match exec = Regex.Match(t, @"^\s*EXEC(?:UTE)?\s+([\w.\[\]]+)\s*(.*?)\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
