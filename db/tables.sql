@@ -52,25 +52,25 @@ CREATE TABLE IF NOT EXISTS CatCaracterDictamen (
 
 CREATE TABLE IF NOT EXISTS CatEntidadesFederativas (
   cefCve VARCHAR(10) NOT NULL,
-  cefDescripcion VARCHAR(100) NOT NULL,
+  cefDescripcion VARCHAR(250) NOT NULL,
   PRIMARY KEY (cefCve)
 );
 
 CREATE TABLE IF NOT EXISTS CatInstitucionSegSocial (
   cissCve VARCHAR(10) NOT NULL,
-  cissDescripcion VARCHAR(100) NOT NULL,
+  cissDescripcion VARCHAR(250) NOT NULL,
   PRIMARY KEY (cissCve)
 );
 
 CREATE TABLE IF NOT EXISTS CatMunicipio (
   cmCve VARCHAR(10) NOT NULL,
-  cmDescripcion VARCHAR(100) NOT NULL,
+  cmDescripcion VARCHAR(250) NOT NULL,
   PRIMARY KEY (cmCve)
 );
 
 CREATE TABLE IF NOT EXISTS CatPaisExtranjero (
   cpCve VARCHAR(10) NOT NULL,
-  cpDescripcion VARCHAR(100) NOT NULL,
+  cpDescripcion VARCHAR(250) NOT NULL,
   PRIMARY KEY (cpCve)
 );
 
