@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Torrazo.RDN;
-using Torrazo.Dictamen.Presentacion;
 using Torrazo.ExportImport;
 
 namespace Torrazo.CuestionarioInicial

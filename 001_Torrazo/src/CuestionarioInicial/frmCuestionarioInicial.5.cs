@@ -7,10 +7,8 @@ using Microsoft.Win32;
 
 using Torrazo;
 using Torrazo.Clases;
-using Torrazo.MR;
 using Torrazo.Integracion;
 
-using CustomCheckRadioColumn;
 using Torrazo.DAL;
 
 namespace Torrazo.CuestionarioInicial {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Torrazo.DAL;
 using Torrazo.Integracion;
-using Torrazo.DAL.DictamDataSetTableAdapters;
 
 namespace Torrazo.CuestionarioInicial
 {
@@ -190,9 +189,9 @@ namespace Torrazo.CuestionarioInicial
             // The grid shows only taxpayers of the current audited RFC and fiscal year. Columns 0
             // and 1 are hidden, so later code relies on column 0 holding the record ID.
             gvCIPersona.DataSource = CIPersona.SelectByDRFC(frmMain.Session.CurrentRFC, frmMain.Session.CurrentEjercicioFiscal).Tables[0];
-            gvCIPersona.Columns[0].HeaderText = "RFC";
+            gvCIPersona.Columns[0].HeaderText = "ID";
             gvCIPersona.Columns[0].Width = 5;
-            gvCIPersona.Columns[1].HeaderText = "ID";
+            gvCIPersona.Columns[1].HeaderText = "RFC";
             gvCIPersona.Columns[1].Width = 5;
             gvCIPersona.Columns[2].HeaderText = "RFC";
             gvCIPersona.Columns[2].Width = 120;
@@ -313,6 +312,8 @@ namespace Torrazo.CuestionarioInicial
                 if (ds.Tables[0].Rows.Count.Equals(0))
                 {
                     MessageBox.Show("La persona que busca no se encuentra en la base de datos", Clases.TextosGenerales.MessageBoxTitleText);
+                    PublicCipID = 0;
+                    return;
                 }
 
                 txtCipNombreRazonSocial.Text = ds.Tables[0].Rows[0]["cipNombreRazonSocial"].ToString();

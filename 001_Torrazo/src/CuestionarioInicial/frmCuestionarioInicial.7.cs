@@ -40,7 +40,7 @@ if (!cieID.Equals(0))
 DialogResult Result = MessageBox.Show("Confirme la eliminación del establecimiento, ya que repercutirá en la información cuantitativa",
 Clases.TextosGenerales.MessageBoxTitleText, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 if (Result != DialogResult.Yes) return; ;
-DAL.CIEstablecimientos.Delete(cieID, frmMain.Session.CurrentRFC, frmMain.Session.CurrentEjercicioFiscal, ref strErrorNumber, ref strErrorDescription);
+DAL.CIEstablecimientos.Delete(cieID, frmMain.Session.CurrentRFC, frmMain.Session.CurrentEjercicioFiscal, out strErrorNumber, out strErrorDescription);
 if (!strErrorDescription.Equals(string.Empty))
 throw new Exception(
 string.Format("Error {0} - {1}", strErrorNumber, strErrorDescription)
