@@ -95,6 +95,7 @@ namespace Torrazo
             Session.CurrentRFC = dictamen.Rows[0]["dRFC"].ToString();
             Session.CurrentEjercicioFiscal = Convert.ToInt32(dictamen.Rows[0]["dEjercicioFiscal"]);
             this.ShowDictamenActual();
+            this.CheckInformacionCuantitativa();
         }
 
         private void btnEliminar_Click(object sender, EventArgs e)
@@ -135,6 +136,31 @@ namespace Torrazo
         {
             pantalla.MdiParent = this;
             pantalla.Show();
+        }
+
+        /// <summary>
+        /// Enables the quantitative information by the taxpayer type saved in the questionnaire of
+        /// the open dictamen: annex A for SD and AC (both cases), annex B for SR and AC.
+        /// </summary>
+        public void CheckInformacionCuantitativa()
+        {
+            DataTable autoevaluacion = DAL.CIAutoevaluacion.Select(Session.CurrentRFC, Session.CurrentEjercicioFiscal).Tables[0];
+            string tipo = autoevaluacion.Rows.Count > 0 ? autoevaluacion.Rows[0]["ctcCve"].ToString() : string.Empty;
+            mnuInformacionCuantitativaA.Enabled = tipo == "SD" || tipo == "AC";
+            mnuInformacionCuantitativaB.Enabled = tipo == "SR" || tipo == "AC";
+        }
+
+        /// <summary>
+        /// The questionnaire turns the professional opinion off for the opinion type "sin opinión".
+        /// </summary>
+        public void BlockUnblockOpinionProfesional(bool habilitar)
+        {
+            mnuOpinionProfesional.Enabled = habilitar;
+        }
+
+        private void mnuCuestionarioInicial_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new CuestionarioInicial.frmCuestionarioInicial());
         }
 
         private void mnuSalir_Click(object sender, EventArgs e)
