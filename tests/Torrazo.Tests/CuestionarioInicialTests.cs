@@ -136,6 +136,29 @@ namespace Torrazo.Tests
         }
 
         [Fact]
+        public void GuardaUnaPresentacionOpcionalSinFolioNiEjercicioAnterior()
+        {
+            Abrir();
+            Cuestionario("rdCtcDescripcionSujetoDirecto", "2019-01-01");
+            C<RadioButton>("rdCcpDescripcionContrato").Checked = true;
+            C<MaskedTextBox>("txtCiaFolioArt58").Text = "1234567890";
+            C<RadioButton>("rdCcpDescripcionNinguna").Checked = true;
+            Assert.Equal("", C<MaskedTextBox>("txtCiaFolioArt58").Text);
+            C<RadioButton>("rdCiaTipoPresentacionOpcional").Checked = true;
+            Assert.False(C<ComboBox>("cmbCsdDescripcion").Enabled);
+            Run("btnResetEFAnterior_Click");
+
+            Run("btnSaveCuestionarioInicial_Click");
+
+            Assert.Equal(new[] { "Información guardada exitosamente" }, mensajes);
+            DataRow row = Fila(CIAutoevaluacion.Select(rfc, Anio));
+            Assert.Equal("OP", row["ciaTipoPresentacion"]);
+            Assert.Equal(0, row["csdCve"]);
+            Assert.Equal("NING", row["ccpCve"]);
+            Assert.Equal(new DateTime(1900, 1, 1), row["ciaFIEjercicioAnterior"]);
+        }
+
+        [Fact]
         public void RechazaUnaFechaDeInicioFueraDelEjercicio()
         {
             Abrir();
