@@ -5,18 +5,11 @@
 
 using System.Windows.Forms;
 
-using Torrazo.DL;
-using Torrazo.Model.Response;
-using Torrazo.Model.Request;
-using Torrazo.Model.EF.Tables;
 using Torrazo.DAL;
 using System.Drawing.Drawing2D;
 using FlexCell;
 using Torrazo.Integracion;
-using Torrazo.Model.Common;
-using wnvhtmlconvert;
 using Torrazo.ExportImport;
-using ICSharpCode.SharpZipLib.Zip;
 
 
 namespace Torrazo.CartaPresentacion 

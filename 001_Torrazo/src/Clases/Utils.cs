@@ -48,14 +48,31 @@ namespace Torrazo.Clases
 
         }
 
+        /// <summary>
+        /// As the six-argument overload; with enter, the Enter key (13) also passes.
+        /// </summary>
         public static bool returnhandle(char e, bool pmayusculas, bool pminusculas, bool pnumeros, string CaracValido, string CarcNoValido, bool enter)
         {
-            return false;
+            if (enter && e == (char)13)
+                return false;
+            return returnhandle(e, pmayusculas, pminusculas, pnumeros, CaracValido, CarcNoValido);
         }
 
+        /// <summary>
+        /// The value for KeyPressEventArgs.Handled: true refuses the key. Letters (with Ñ/ñ), digits
+        /// and the CaracValido characters pass as the flags say; CarcNoValido wins over them; the
+        /// editing keys Ctrl+C, Backspace, Ctrl+V and Ctrl+X always pass.
+        /// </summary>
         public static bool returnhandle(char e, bool pmayusculas, bool pminusculas, bool pnumeros, string CaracValido, string CarcNoValido)
         {
-            return false;
+            if (e == (char)3 || e == (char)8 || e == (char)22 || e == (char)24)
+                return false;
+            if (CarcNoValido.IndexOf(e) >= 0)
+                return true;
+            return !((pmayusculas && ((e >= 'A' && e <= 'Z') || e == 'Ñ'))
+                || (pminusculas && ((e >= 'a' && e <= 'z') || e == 'ñ'))
+                || (pnumeros && e >= '0' && e <= '9')
+                || CaracValido.IndexOf(e) >= 0);
         }
 
         /// <summary>
