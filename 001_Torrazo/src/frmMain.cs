@@ -137,6 +137,18 @@ namespace Torrazo
             pantalla.Show();
         }
 
+        private void mnuCartaPresentacion_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.AbrirPantalla(new CartaPresentacion.frmCartaPresentacion());
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowError(ex);
+            }
+        }
+
         private void mnuSalir_Click(object sender, EventArgs e)
         {
             this.Close();
