@@ -13,20 +13,25 @@ namespace Torrazo.Tests
     /// The Carta de presentación (issue 6): opened from frmMain's menu on the open dictamen, its
     /// handlers run on typed-in values, the rows read back through the DAL.
     /// </summary>
-    public class CartaPresentacionTests
+    public class CartaPresentacionTests : IDisposable
     {
         const string Rfc = "CAR800101AB1";
         const int Year = 2019;
         const string Saved = "Información guardada exitosamente";
 
-        static frmMain main;
+        frmMain main;
+
+        public void Dispose()
+        {
+            main?.Close();
+        }
 
         /// <summary>Opens the Carta from the menu of the main window, on the dictamen of Rfc/Year.</summary>
-        static frmCartaPresentacion Open(bool fresh = true)
+        frmCartaPresentacion Open(bool fresh = true)
         {
             if (fresh)
                 OpenDictamen(Rfc, Year);
-            if (main == null || main.IsDisposed)
+            if (main == null)
             {
                 main = new frmMain();
                 main.Show();
@@ -65,7 +70,6 @@ namespace Torrazo.Tests
             Assert.Equal("COMERCIAL DEL CENTRO", F<TextBox>(carta, "txtCpicNombreRazonSocial").Text);
             Assert.False(F<TextBox>(carta, "txtDRFC").Enabled);
             Assert.Equal(municipio, F<ComboBox>(carta, "cmbIcMunicipios").SelectedValue.ToString());
-            carta.Close();
         }
 
         [Fact]
@@ -77,7 +81,6 @@ namespace Torrazo.Tests
             F<TextBox>(carta, "txtCpicCorreoElectronico").Text = "abc";
             Assert.Equal(new[] { "El correo electrónico no es válido" }, Click(carta, "btnIdentificacionContribuyenteSave_Click"));
             Assert.Equal(0, DAL.CPIdentificacionContribuyente.Select(Rfc, Year).Tables[0].Rows.Count);
-            carta.Close();
         }
 
         [Fact]
@@ -95,7 +98,6 @@ namespace Torrazo.Tests
             Assert.Equal("ANA LÓPEZ RUIZ", row["cprlNombre"]);
             Assert.Equal("LORA800101AB1", row["cprlRFC"]);
             Assert.Equal(new DateTime(2015, 3, 2), row["cprlFechaDesignacionPoder"]);
-            carta.Close();
         }
 
         [Fact]
@@ -130,7 +132,6 @@ namespace Torrazo.Tests
             Assert.True(tabs.TabPages.Contains(F<TabPage>(carta, "tabPersonasFisicasJuridicas")));
             Assert.False(tabs.TabPages.Contains(F<TabPage>(carta, "tabDocumentacionComprobatorias")));
             Assert.Equal("PEGL800101AB1", F<TextBox>(carta, "txtCpcaRFC").Text);
-            carta.Close();
         }
 
         [Fact]
@@ -165,7 +166,6 @@ namespace Torrazo.Tests
             Click(carta, "btnActionCppDelete_Click", DialogResult.Yes);
             rows = DAL.CPPersonas.SelectByDRFC(Rfc, Year).Tables[0];
             Assert.Equal("SEGU800101AB2", rows.Rows.Cast<DataRow>().Single()["cppRFC"]);
-            carta.Close();
         }
 
         [Fact]
@@ -189,7 +189,6 @@ namespace Torrazo.Tests
             grid.CurrentCell = grid.Rows[0].Cells[2];
             Click(carta, "btnActionCpdDelete_Click_1", DialogResult.Yes);
             Assert.Equal(0, DAL.CPPrueba.SelectByDRFC(Rfc, Year).Tables[0].Rows.Count);
-            carta.Close();
         }
 
         [Fact]
@@ -204,7 +203,6 @@ namespace Torrazo.Tests
 
             carta = Open(false);
             Assert.True(F<RadioButton>(carta, "rbCdCve3").Checked);
-            carta.Close();
         }
 
         [Fact]
