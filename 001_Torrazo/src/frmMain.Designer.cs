@@ -23,6 +23,7 @@ namespace Torrazo
             this.mnuInformacionCuantitativaA = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuInformacionCuantitativaB = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOpinionProfesional = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCartaPresentacion = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -64,6 +65,7 @@ namespace Torrazo
             // mnuDictamen
             // 
             this.mnuDictamen.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuCartaPresentacion,
             this.mnuCuestionarioInicial,
             this.mnuInformacionCuantitativaA,
             this.mnuInformacionCuantitativaB,
@@ -94,6 +96,11 @@ namespace Torrazo
             // 
             this.mnuOpinionProfesional.Name = "mnuOpinionProfesional";
             this.mnuOpinionProfesional.Text = "Opinión profesional";
+            // mnuCartaPresentacion
+            // 
+            this.mnuCartaPresentacion.Name = "mnuCartaPresentacion";
+            this.mnuCartaPresentacion.Text = "&Carta de presentación";
+            this.mnuCartaPresentacion.Click += new System.EventHandler(this.mnuCartaPresentacion_Click);
             // 
             // pnlDictamenes
             // 
@@ -219,6 +226,7 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaA;
         private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaB;
         private System.Windows.Forms.ToolStripMenuItem mnuOpinionProfesional;
+        private System.Windows.Forms.ToolStripMenuItem mnuCartaPresentacion;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;

@@ -163,6 +163,18 @@ namespace Torrazo
             this.AbrirPantalla(new CuestionarioInicial.frmCuestionarioInicial());
         }
 
+        private void mnuCartaPresentacion_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.AbrirPantalla(new CartaPresentacion.frmCartaPresentacion());
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowError(ex);
+            }
+        }
+
         private void mnuSalir_Click(object sender, EventArgs e)
         {
             this.Close();
