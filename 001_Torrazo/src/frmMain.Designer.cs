@@ -17,8 +17,11 @@ namespace Torrazo
         {
             this.mnuPrincipal = new System.Windows.Forms.MenuStrip();
             this.mnuArchivo = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImportar = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGenerarEnvio = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuExportar = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -47,9 +50,16 @@ namespace Torrazo
             // mnuArchivo
             // 
             this.mnuArchivo.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuImportar,
             this.mnuSalir});
             this.mnuArchivo.Name = "mnuArchivo";
             this.mnuArchivo.Text = "&Archivo";
+            // 
+            // mnuImportar
+            // 
+            this.mnuImportar.Name = "mnuImportar";
+            this.mnuImportar.Text = "&Importar";
+            this.mnuImportar.Click += new System.EventHandler(this.mnuImportar_Click);
             // 
             // mnuSalir
             // 
@@ -59,9 +69,24 @@ namespace Torrazo
             // 
             // mnuDictamen
             // 
+            this.mnuDictamen.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuGenerarEnvio,
+            this.mnuExportar});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
             this.mnuDictamen.Text = "&Dictamen";
+            // 
+            // mnuGenerarEnvio
+            // 
+            this.mnuGenerarEnvio.Name = "mnuGenerarEnvio";
+            this.mnuGenerarEnvio.Text = "&Generar archivo de envío";
+            this.mnuGenerarEnvio.Click += new System.EventHandler(this.mnuGenerarEnvio_Click);
+            // 
+            // mnuExportar
+            // 
+            this.mnuExportar.Name = "mnuExportar";
+            this.mnuExportar.Text = "&Exportar";
+            this.mnuExportar.Click += new System.EventHandler(this.mnuExportar_Click);
             // 
             // pnlDictamenes
             // 
@@ -183,6 +208,9 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuArchivo;
         private System.Windows.Forms.ToolStripMenuItem mnuSalir;
         private System.Windows.Forms.ToolStripMenuItem mnuDictamen;
+        private System.Windows.Forms.ToolStripMenuItem mnuImportar;
+        private System.Windows.Forms.ToolStripMenuItem mnuGenerarEnvio;
+        private System.Windows.Forms.ToolStripMenuItem mnuExportar;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;

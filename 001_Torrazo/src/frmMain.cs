@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using Torrazo.Clases;
 
@@ -11,6 +12,11 @@ namespace Torrazo
     public partial class frmMain : Form
     {
         public static TorrazoSession Session = new TorrazoSession();
+
+        /// <summary>
+        /// Password of the .dic2 package: the export packs with it and the import unpacks with it.
+        /// </summary>
+        private const string PasswordDictamen = "Torrazo.dic2";
 
         public frmMain()
         {
@@ -135,6 +141,64 @@ namespace Torrazo
         {
             pantalla.MdiParent = this;
             pantalla.Show();
+        }
+
+        /// <summary>
+        /// Runs a long job with the wait window shown; the window is closed before any error is shown.
+        /// </summary>
+        private void ConEspera(Action trabajo)
+        {
+            try
+            {
+                using (FormEspera espera = new FormEspera())
+                {
+                    espera.Show(this);
+                    espera.Refresh();
+                    trabajo();
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowError(ex);
+            }
+        }
+
+        private void mnuGenerarEnvio_Click(object sender, EventArgs e)
+        {
+            this.ConEspera(() => ExportImport.Main.SaveToSend(Session.CurrentRFC, Session.CurrentEjercicioFiscal));
+        }
+
+        private void mnuExportar_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dlgGuardar = new SaveFileDialog();
+            dlgGuardar.Filter = "Dictamen (*.dic2)|*.dic2";
+            dlgGuardar.RestoreDirectory = true;
+            if (dlgGuardar.ShowDialog() != DialogResult.OK)
+                return;
+            this.ConEspera(() =>
+            {
+                // ZipFiles writes the package inside the exported folder; it is copied from there.
+                string carpeta, archivo = Path.GetFileName(dlgGuardar.FileName);
+                ExportImport.Main.Export(Session.CurrentRFC, Session.CurrentEjercicioFiscal, Path.GetTempPath(), out carpeta);
+                ZipUtil.ZipFiles(carpeta, archivo, PasswordDictamen);
+                File.Copy(carpeta + "\\" + archivo, dlgGuardar.FileName, true);
+            });
+        }
+
+        private void mnuImportar_Click(object sender, EventArgs e)
+        {
+            Herramientas.frmImportDictamen importar = new Herramientas.frmImportDictamen();
+            importar.ShowDialog();
+            if (!importar.CanContinue)
+                return;
+            this.ConEspera(() =>
+            {
+                string carpeta = Path.GetTempPath() + Guid.NewGuid().ToString();
+                ZipUtil.UnZipFiles(importar.PathDictamen, carpeta, PasswordDictamen, false);
+                ExportImport.DatosImportacion datos = ExportImport.Main.Import(carpeta);
+                this.RefreshDictamenes();
+                this.AbrirDictamen(datos.RFC, datos.EjercicioFiscal);
+            });
         }
 
         private void mnuSalir_Click(object sender, EventArgs e)
