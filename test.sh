@@ -20,4 +20,4 @@ OUT=tests/Torrazo.Tests/bin/Debug/net48
 sed -i "s/Database=TorrazoTest;/Database=$DB;/g" $OUT/Torrazo.Tests.dll.config
 PACKAGES="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"
 RUNNER="$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-LANG=es_MX.UTF-8 MONO_IOMAP=all xvfb-run -a mono "$RUNNER" $OUT/Torrazo.Tests.dll -parallel none "$@"
+TEMP="${TEMP:-/tmp}" LANG=es_MX.UTF-8 MONO_IOMAP=all xvfb-run -a mono "$RUNNER" $OUT/Torrazo.Tests.dll -parallel none "$@"

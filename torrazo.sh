@@ -6,4 +6,4 @@ cd "$(dirname "$0")"
 [ -f 001_Torrazo/bin/Debug/net48/Torrazo.exe ] || dotnet build Torrazo.sln -nologo -v q
 db/setup.sh TorrazoDesktop
 cd 001_Torrazo/bin/Debug/net48
-LANG=es_MX.UTF-8 MONO_IOMAP=all exec mono Torrazo.exe
+TEMP="${TEMP:-/tmp}" LANG=es_MX.UTF-8 MONO_IOMAP=all exec mono Torrazo.exe
