@@ -153,7 +153,7 @@ namespace Torrazo
                 using (FormEspera espera = new FormEspera())
                 {
                     espera.Show(this);
-                    espera.Refresh();
+                    Application.DoEvents();
                     trabajo();
                 }
             }
