@@ -20,6 +20,11 @@ namespace Torrazo
             this.mnuImportar = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCuestionarioInicial = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformacionCuantitativaA = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformacionCuantitativaB = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOpinionProfesional = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCartaPresentacion = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuGenerarEnvio = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExportar = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
@@ -70,11 +75,44 @@ namespace Torrazo
             // mnuDictamen
             // 
             this.mnuDictamen.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuCartaPresentacion,
+            this.mnuCuestionarioInicial,
+            this.mnuInformacionCuantitativaA,
+            this.mnuInformacionCuantitativaB,
+            this.mnuOpinionProfesional,
             this.mnuGenerarEnvio,
             this.mnuExportar});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
             this.mnuDictamen.Text = "&Dictamen";
+            // 
+            // mnuCuestionarioInicial
+            // 
+            this.mnuCuestionarioInicial.Name = "mnuCuestionarioInicial";
+            this.mnuCuestionarioInicial.Text = "Cuestionario inicial";
+            this.mnuCuestionarioInicial.Click += new System.EventHandler(this.mnuCuestionarioInicial_Click);
+            // 
+            // mnuInformacionCuantitativaA
+            // 
+            this.mnuInformacionCuantitativaA.Enabled = false;
+            this.mnuInformacionCuantitativaA.Name = "mnuInformacionCuantitativaA";
+            this.mnuInformacionCuantitativaA.Text = "Información cuantitativa";
+            // 
+            // mnuInformacionCuantitativaB
+            // 
+            this.mnuInformacionCuantitativaB.Enabled = false;
+            this.mnuInformacionCuantitativaB.Name = "mnuInformacionCuantitativaB";
+            this.mnuInformacionCuantitativaB.Text = "Información cuantitativa (retenedor)";
+            // 
+            // mnuOpinionProfesional
+            // 
+            this.mnuOpinionProfesional.Name = "mnuOpinionProfesional";
+            this.mnuOpinionProfesional.Text = "Opinión profesional";
+            // mnuCartaPresentacion
+            // 
+            this.mnuCartaPresentacion.Name = "mnuCartaPresentacion";
+            this.mnuCartaPresentacion.Text = "&Carta de presentación";
+            this.mnuCartaPresentacion.Click += new System.EventHandler(this.mnuCartaPresentacion_Click);
             // 
             // mnuGenerarEnvio
             // 
@@ -208,6 +246,11 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuArchivo;
         private System.Windows.Forms.ToolStripMenuItem mnuSalir;
         private System.Windows.Forms.ToolStripMenuItem mnuDictamen;
+        private System.Windows.Forms.ToolStripMenuItem mnuCuestionarioInicial;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaA;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaB;
+        private System.Windows.Forms.ToolStripMenuItem mnuOpinionProfesional;
+        private System.Windows.Forms.ToolStripMenuItem mnuCartaPresentacion;
         private System.Windows.Forms.ToolStripMenuItem mnuImportar;
         private System.Windows.Forms.ToolStripMenuItem mnuGenerarEnvio;
         private System.Windows.Forms.ToolStripMenuItem mnuExportar;
