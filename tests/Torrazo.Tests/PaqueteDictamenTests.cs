@@ -67,18 +67,15 @@ namespace Torrazo.Tests
             Assert.Equal("Contador autorizado no encontrado", Assert.Throws<Exception>(() => ExportImport.Main.SaveToSend(Rfc, Year)).Message);
         }
 
-        /// <summary>A dictamen with rows in the Carta, the questionnaire and annex 1.</summary>
+        /// <summary>A dictamen with rows in the Carta, the questionnaire and annex 1 (annex 1 by plain SQL: its procedures come with issue 8).</summary>
         static void Fill()
         {
             OpenDictamen(Rfc, Year);
-            Sql(@"SET SESSION sql_mode = '';
-                INSERT INTO CPIdentificacionContribuyente (dRFC, dEjercicioFiscal, cpicNombreRazonSocial) VALUES (@r, @y, 'Paquetes SA');
-                INSERT INTO CPContadorAutorizado (dRFC, dEjercicioFiscal, cpcaNombre, cpcaRFC) VALUES (@r, @y, 'Luis Ruiz', 'RULL700101AB2');
-                INSERT INTO CIEstablecimientos (dRFC, dEjercicioFiscal, cieCalle) VALUES (@r, @y, 'Reforma');
-                INSERT INTO CIPersona (dRFC, dEjercicioFiscal, cipNombreRazonSocial) VALUES (@r, @y, 'Ana Pérez');
-                INSERT INTO CIPersonasPorEstablecimientos SELECT e.cieID, p.cipID FROM CIEstablecimientos e JOIN CIPersona p ON p.dRFC = e.dRFC WHERE e.dRFC = @r;
-                INSERT INTO ICAnexo1 SELECT e.cieID, 'A1', 'Ventas', 'G1', '1500', 1 FROM CIEstablecimientos e WHERE e.dRFC = @r",
-                new MySqlParameter("@r", Rfc), new MySqlParameter("@y", Year));
+            DAL.CPIdentificacionContribuyente.Insert(Rfc, "Paquetes SA", "", "", "", "", "", "", "", "", "", "", "", Year);
+            DAL.CPContadorAutorizado.Insert(Rfc, "Luis Ruiz", "RULL700101AB2", "", "", true, true, true, Year);
+            int cie = DAL.CIEstablecimientos.Insert(Rfc, "Reforma", "", "", "", "", "", "", "", "", Year);
+            DAL.CIPersonasPorEstablecimientos.Insert(cie, DAL.CIPersona.Insert(Rfc, "Ana Pérez", "", "", "", "", "", "", "", "", "", "", "", Year, ""));
+            Sql("INSERT INTO ICAnexo1 VALUES (@e, 'A1', 'Ventas', 'G1', '1500', 1)", new MySqlParameter("@e", cie));
         }
 
         /// <summary>
