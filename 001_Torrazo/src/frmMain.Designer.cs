@@ -19,6 +19,11 @@ namespace Torrazo
             this.mnuArchivo = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformeFiscal = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOpinionProfesional = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuNotasAclaratorias = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAyuda = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRecomendaciones = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -38,7 +43,8 @@ namespace Torrazo
             // 
             this.mnuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuArchivo,
-            this.mnuDictamen});
+            this.mnuDictamen,
+            this.mnuAyuda});
             this.mnuPrincipal.Location = new System.Drawing.Point(0, 0);
             this.mnuPrincipal.Name = "mnuPrincipal";
             this.mnuPrincipal.Size = new System.Drawing.Size(1000, 24);
@@ -59,9 +65,44 @@ namespace Torrazo
             // 
             // mnuDictamen
             // 
+            this.mnuDictamen.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuInformeFiscal,
+            this.mnuOpinionProfesional,
+            this.mnuNotasAclaratorias});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
             this.mnuDictamen.Text = "&Dictamen";
+            // 
+            // mnuInformeFiscal
+            // 
+            this.mnuInformeFiscal.Name = "mnuInformeFiscal";
+            this.mnuInformeFiscal.Text = "&Informe fiscal";
+            this.mnuInformeFiscal.Click += new System.EventHandler(this.mnuInformeFiscal_Click);
+            // 
+            // mnuOpinionProfesional
+            // 
+            this.mnuOpinionProfesional.Name = "mnuOpinionProfesional";
+            this.mnuOpinionProfesional.Text = "&Opinión profesional";
+            this.mnuOpinionProfesional.Click += new System.EventHandler(this.mnuOpinionProfesional_Click);
+            // 
+            // mnuNotasAclaratorias
+            // 
+            this.mnuNotasAclaratorias.Name = "mnuNotasAclaratorias";
+            this.mnuNotasAclaratorias.Text = "&Notas aclaratorias";
+            this.mnuNotasAclaratorias.Click += new System.EventHandler(this.mnuNotasAclaratorias_Click);
+            // 
+            // mnuAyuda
+            // 
+            this.mnuAyuda.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuRecomendaciones});
+            this.mnuAyuda.Name = "mnuAyuda";
+            this.mnuAyuda.Text = "Ay&uda";
+            // 
+            // mnuRecomendaciones
+            // 
+            this.mnuRecomendaciones.Name = "mnuRecomendaciones";
+            this.mnuRecomendaciones.Text = "&Recomendaciones";
+            this.mnuRecomendaciones.Click += new System.EventHandler(this.mnuRecomendaciones_Click);
             // 
             // pnlDictamenes
             // 
@@ -183,6 +224,11 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuArchivo;
         private System.Windows.Forms.ToolStripMenuItem mnuSalir;
         private System.Windows.Forms.ToolStripMenuItem mnuDictamen;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformeFiscal;
+        private System.Windows.Forms.ToolStripMenuItem mnuOpinionProfesional;
+        private System.Windows.Forms.ToolStripMenuItem mnuNotasAclaratorias;
+        private System.Windows.Forms.ToolStripMenuItem mnuAyuda;
+        private System.Windows.Forms.ToolStripMenuItem mnuRecomendaciones;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;

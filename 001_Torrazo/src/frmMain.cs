@@ -137,6 +137,34 @@ namespace Torrazo
             pantalla.Show();
         }
 
+        private void mnuInformeFiscal_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new InformeFiscal.frmInformeFiscal());
+        }
+
+        private void mnuOpinionProfesional_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new OpinionProfesional.frmOpinionProfesional());
+        }
+
+        private void mnuNotasAclaratorias_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new NotasAclaratorias.frmNotasAclaratorias());
+        }
+
+        private void mnuRecomendaciones_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new Herramientas.frmHelp());
+        }
+
+        /// <summary>
+        /// Blocks (false) or unblocks (true) the professional opinion entry; the questionnaire calls it.
+        /// </summary>
+        public void BlockUnblockOpinionProfesional(bool desbloquear)
+        {
+            mnuOpinionProfesional.Enabled = desbloquear;
+        }
+
         private void mnuSalir_Click(object sender, EventArgs e)
         {
             this.Close();
