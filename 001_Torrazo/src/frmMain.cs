@@ -152,9 +152,12 @@ namespace Torrazo
             this.AbrirPantalla(new NotasAclaratorias.frmNotasAclaratorias());
         }
 
+        /// <summary>
+        /// The help belongs to no dictamen: it opens in its own window, with or without one open.
+        /// </summary>
         private void mnuRecomendaciones_Click(object sender, EventArgs e)
         {
-            this.AbrirPantalla(new Herramientas.frmHelp());
+            new Herramientas.frmHelp().Show(this);
         }
 
         /// <summary>
