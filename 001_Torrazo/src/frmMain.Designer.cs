@@ -19,8 +19,12 @@ namespace Torrazo
             this.mnuArchivo = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuInformeFiscal = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCuestionarioInicial = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformacionCuantitativaA = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformacionCuantitativaB = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOpinionProfesional = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCartaPresentacion = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformeFiscal = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuNotasAclaratorias = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuAyuda = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRecomendaciones = new System.Windows.Forms.ToolStripMenuItem();
@@ -66,24 +70,46 @@ namespace Torrazo
             // mnuDictamen
             // 
             this.mnuDictamen.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuInformeFiscal,
+            this.mnuCartaPresentacion,
+            this.mnuCuestionarioInicial,
+            this.mnuInformacionCuantitativaA,
+            this.mnuInformacionCuantitativaB,
             this.mnuOpinionProfesional,
+            this.mnuInformeFiscal,
             this.mnuNotasAclaratorias});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
             this.mnuDictamen.Text = "&Dictamen";
+            // 
+            // mnuCuestionarioInicial
+            // 
+            this.mnuCuestionarioInicial.Name = "mnuCuestionarioInicial";
+            this.mnuCuestionarioInicial.Text = "Cuestionario inicial";
+            this.mnuCuestionarioInicial.Click += new System.EventHandler(this.mnuCuestionarioInicial_Click);
+            // 
+            // mnuInformacionCuantitativaA
+            // 
+            this.mnuInformacionCuantitativaA.Enabled = false;
+            this.mnuInformacionCuantitativaA.Name = "mnuInformacionCuantitativaA";
+            this.mnuInformacionCuantitativaA.Text = "Información cuantitativa";
+            // 
+            // mnuInformacionCuantitativaB
+            // 
+            this.mnuInformacionCuantitativaB.Enabled = false;
+            this.mnuInformacionCuantitativaB.Name = "mnuInformacionCuantitativaB";
+            this.mnuInformacionCuantitativaB.Text = "Información cuantitativa (retenedor)";
+            // 
+            // mnuOpinionProfesional
+            // 
+            this.mnuOpinionProfesional.Name = "mnuOpinionProfesional";
+            this.mnuOpinionProfesional.Text = "Opinión profesional";
+            this.mnuOpinionProfesional.Click += new System.EventHandler(this.mnuOpinionProfesional_Click);
             // 
             // mnuInformeFiscal
             // 
             this.mnuInformeFiscal.Name = "mnuInformeFiscal";
             this.mnuInformeFiscal.Text = "&Informe fiscal";
             this.mnuInformeFiscal.Click += new System.EventHandler(this.mnuInformeFiscal_Click);
-            // 
-            // mnuOpinionProfesional
-            // 
-            this.mnuOpinionProfesional.Name = "mnuOpinionProfesional";
-            this.mnuOpinionProfesional.Text = "&Opinión profesional";
-            this.mnuOpinionProfesional.Click += new System.EventHandler(this.mnuOpinionProfesional_Click);
             // 
             // mnuNotasAclaratorias
             // 
@@ -103,6 +129,12 @@ namespace Torrazo
             this.mnuRecomendaciones.Name = "mnuRecomendaciones";
             this.mnuRecomendaciones.Text = "&Recomendaciones";
             this.mnuRecomendaciones.Click += new System.EventHandler(this.mnuRecomendaciones_Click);
+            // 
+            // mnuCartaPresentacion
+            // 
+            this.mnuCartaPresentacion.Name = "mnuCartaPresentacion";
+            this.mnuCartaPresentacion.Text = "&Carta de presentación";
+            this.mnuCartaPresentacion.Click += new System.EventHandler(this.mnuCartaPresentacion_Click);
             // 
             // pnlDictamenes
             // 
@@ -224,8 +256,12 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuArchivo;
         private System.Windows.Forms.ToolStripMenuItem mnuSalir;
         private System.Windows.Forms.ToolStripMenuItem mnuDictamen;
-        private System.Windows.Forms.ToolStripMenuItem mnuInformeFiscal;
+        private System.Windows.Forms.ToolStripMenuItem mnuCuestionarioInicial;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaA;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaB;
         private System.Windows.Forms.ToolStripMenuItem mnuOpinionProfesional;
+        private System.Windows.Forms.ToolStripMenuItem mnuCartaPresentacion;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformeFiscal;
         private System.Windows.Forms.ToolStripMenuItem mnuNotasAclaratorias;
         private System.Windows.Forms.ToolStripMenuItem mnuAyuda;
         private System.Windows.Forms.ToolStripMenuItem mnuRecomendaciones;

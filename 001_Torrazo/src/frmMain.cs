@@ -95,6 +95,7 @@ namespace Torrazo
             Session.CurrentRFC = dictamen.Rows[0]["dRFC"].ToString();
             Session.CurrentEjercicioFiscal = Convert.ToInt32(dictamen.Rows[0]["dEjercicioFiscal"]);
             this.ShowDictamenActual();
+            this.CheckInformacionCuantitativa();
         }
 
         private void btnEliminar_Click(object sender, EventArgs e)
@@ -161,11 +162,40 @@ namespace Torrazo
         }
 
         /// <summary>
-        /// Blocks (false) or unblocks (true) the professional opinion entry; the questionnaire calls it.
+        /// Enables the quantitative information by the taxpayer type saved in the questionnaire of
+        /// the open dictamen: annex A for SD and AC (both cases), annex B for SR and AC.
         /// </summary>
-        public void BlockUnblockOpinionProfesional(bool desbloquear)
+        public void CheckInformacionCuantitativa()
         {
-            mnuOpinionProfesional.Enabled = desbloquear;
+            DataTable autoevaluacion = DAL.CIAutoevaluacion.Select(Session.CurrentRFC, Session.CurrentEjercicioFiscal).Tables[0];
+            string tipo = autoevaluacion.Rows.Count > 0 ? autoevaluacion.Rows[0]["ctcCve"].ToString() : string.Empty;
+            mnuInformacionCuantitativaA.Enabled = tipo == "SD" || tipo == "AC";
+            mnuInformacionCuantitativaB.Enabled = tipo == "SR" || tipo == "AC";
+        }
+
+        /// <summary>
+        /// The questionnaire turns the professional opinion off for the opinion type "sin opinión".
+        /// </summary>
+        public void BlockUnblockOpinionProfesional(bool habilitar)
+        {
+            mnuOpinionProfesional.Enabled = habilitar;
+        }
+
+        private void mnuCuestionarioInicial_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new CuestionarioInicial.frmCuestionarioInicial());
+        }
+
+        private void mnuCartaPresentacion_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.AbrirPantalla(new CartaPresentacion.frmCartaPresentacion());
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowError(ex);
+            }
         }
 
         private void mnuSalir_Click(object sender, EventArgs e)
