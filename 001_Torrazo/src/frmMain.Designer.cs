@@ -27,6 +27,10 @@ namespace Torrazo
             this.mnuCartaPresentacion = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuGenerarEnvio = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExportar = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformeFiscal = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuNotasAclaratorias = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAyuda = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRecomendaciones = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -46,7 +50,8 @@ namespace Torrazo
             // 
             this.mnuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuArchivo,
-            this.mnuDictamen});
+            this.mnuDictamen,
+            this.mnuAyuda});
             this.mnuPrincipal.Location = new System.Drawing.Point(0, 0);
             this.mnuPrincipal.Name = "mnuPrincipal";
             this.mnuPrincipal.Size = new System.Drawing.Size(1000, 24);
@@ -80,6 +85,8 @@ namespace Torrazo
             this.mnuInformacionCuantitativaA,
             this.mnuInformacionCuantitativaB,
             this.mnuOpinionProfesional,
+            this.mnuInformeFiscal,
+            this.mnuNotasAclaratorias,
             this.mnuGenerarEnvio,
             this.mnuExportar});
             this.mnuDictamen.Enabled = false;
@@ -108,6 +115,33 @@ namespace Torrazo
             // 
             this.mnuOpinionProfesional.Name = "mnuOpinionProfesional";
             this.mnuOpinionProfesional.Text = "Opinión profesional";
+            this.mnuOpinionProfesional.Click += new System.EventHandler(this.mnuOpinionProfesional_Click);
+            // 
+            // mnuInformeFiscal
+            // 
+            this.mnuInformeFiscal.Name = "mnuInformeFiscal";
+            this.mnuInformeFiscal.Text = "&Informe fiscal";
+            this.mnuInformeFiscal.Click += new System.EventHandler(this.mnuInformeFiscal_Click);
+            // 
+            // mnuNotasAclaratorias
+            // 
+            this.mnuNotasAclaratorias.Name = "mnuNotasAclaratorias";
+            this.mnuNotasAclaratorias.Text = "&Notas aclaratorias";
+            this.mnuNotasAclaratorias.Click += new System.EventHandler(this.mnuNotasAclaratorias_Click);
+            // 
+            // mnuAyuda
+            // 
+            this.mnuAyuda.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuRecomendaciones});
+            this.mnuAyuda.Name = "mnuAyuda";
+            this.mnuAyuda.Text = "Ay&uda";
+            // 
+            // mnuRecomendaciones
+            // 
+            this.mnuRecomendaciones.Name = "mnuRecomendaciones";
+            this.mnuRecomendaciones.Text = "&Recomendaciones";
+            this.mnuRecomendaciones.Click += new System.EventHandler(this.mnuRecomendaciones_Click);
+            // 
             // mnuCartaPresentacion
             // 
             this.mnuCartaPresentacion.Name = "mnuCartaPresentacion";
@@ -254,6 +288,10 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuImportar;
         private System.Windows.Forms.ToolStripMenuItem mnuGenerarEnvio;
         private System.Windows.Forms.ToolStripMenuItem mnuExportar;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformeFiscal;
+        private System.Windows.Forms.ToolStripMenuItem mnuNotasAclaratorias;
+        private System.Windows.Forms.ToolStripMenuItem mnuAyuda;
+        private System.Windows.Forms.ToolStripMenuItem mnuRecomendaciones;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;

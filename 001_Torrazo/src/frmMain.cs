@@ -144,6 +144,29 @@ namespace Torrazo
             pantalla.Show();
         }
 
+        private void mnuInformeFiscal_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new InformeFiscal.frmInformeFiscal());
+        }
+
+        private void mnuOpinionProfesional_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new OpinionProfesional.frmOpinionProfesional());
+        }
+
+        private void mnuNotasAclaratorias_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new NotasAclaratorias.frmNotasAclaratorias());
+        }
+
+        /// <summary>
+        /// The help belongs to no dictamen: it opens in its own window, with or without one open.
+        /// </summary>
+        private void mnuRecomendaciones_Click(object sender, EventArgs e)
+        {
+            new Herramientas.frmHelp().Show(this);
+        }
+
         /// <summary>
         /// Enables the quantitative information by the taxpayer type saved in the questionnaire of
         /// the open dictamen: annex A for SD and AC (both cases), annex B for SR and AC.
