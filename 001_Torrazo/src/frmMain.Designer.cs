@@ -19,6 +19,21 @@ namespace Torrazo
             this.mnuArchivo = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimir = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo1Gravados = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo1NoGravados = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo1RetGravados = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo1RetNoGravados = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo2Ret = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo2Anual = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo2RetAnual = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo3Ret = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo4Ret = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo6Gravados = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImprimirAnexo6NoGravados = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -59,9 +74,115 @@ namespace Torrazo
             // 
             // mnuDictamen
             // 
+            this.mnuDictamen.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuImprimir});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
             this.mnuDictamen.Text = "&Dictamen";
+            // 
+            // mnuImprimir
+            // 
+            this.mnuImprimir.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuImprimirAnexo1Gravados,
+            this.mnuImprimirAnexo1NoGravados,
+            this.mnuImprimirAnexo1RetGravados,
+            this.mnuImprimirAnexo1RetNoGravados,
+            this.mnuImprimirAnexo2,
+            this.mnuImprimirAnexo2Ret,
+            this.mnuImprimirAnexo2Anual,
+            this.mnuImprimirAnexo2RetAnual,
+            this.mnuImprimirAnexo3,
+            this.mnuImprimirAnexo3Ret,
+            this.mnuImprimirAnexo4,
+            this.mnuImprimirAnexo4Ret,
+            this.mnuImprimirAnexo6Gravados,
+            this.mnuImprimirAnexo6NoGravados});
+            this.mnuImprimir.Name = "mnuImprimir";
+            this.mnuImprimir.Text = "&Imprimir";
+            // 
+            // mnuImprimirAnexo1Gravados
+            // 
+            this.mnuImprimirAnexo1Gravados.Name = "mnuImprimirAnexo1Gravados";
+            this.mnuImprimirAnexo1Gravados.Text = "Anexo 1 - pagos considerados para el impuesto (establecimiento)...";
+            this.mnuImprimirAnexo1Gravados.Click += new System.EventHandler(this.mnuImprimirAnexo1Gravados_Click);
+            // 
+            // mnuImprimirAnexo1NoGravados
+            // 
+            this.mnuImprimirAnexo1NoGravados.Name = "mnuImprimirAnexo1NoGravados";
+            this.mnuImprimirAnexo1NoGravados.Text = "Anexo 1 - pagos no considerados para el impuesto (establecimiento)...";
+            this.mnuImprimirAnexo1NoGravados.Click += new System.EventHandler(this.mnuImprimirAnexo1NoGravados_Click);
+            // 
+            // mnuImprimirAnexo1RetGravados
+            // 
+            this.mnuImprimirAnexo1RetGravados.Name = "mnuImprimirAnexo1RetGravados";
+            this.mnuImprimirAnexo1RetGravados.Text = "Anexo 1 retenedor - pagos considerados para la retención (persona)...";
+            this.mnuImprimirAnexo1RetGravados.Click += new System.EventHandler(this.mnuImprimirAnexo1RetGravados_Click);
+            // 
+            // mnuImprimirAnexo1RetNoGravados
+            // 
+            this.mnuImprimirAnexo1RetNoGravados.Name = "mnuImprimirAnexo1RetNoGravados";
+            this.mnuImprimirAnexo1RetNoGravados.Text = "Anexo 1 retenedor - pagos no considerados para la retención (persona)...";
+            this.mnuImprimirAnexo1RetNoGravados.Click += new System.EventHandler(this.mnuImprimirAnexo1RetNoGravados_Click);
+            // 
+            // mnuImprimirAnexo2
+            // 
+            this.mnuImprimirAnexo2.Name = "mnuImprimirAnexo2";
+            this.mnuImprimirAnexo2.Text = "Anexo 2 - impuesto del mes...";
+            this.mnuImprimirAnexo2.Click += new System.EventHandler(this.mnuImprimirAnexo2_Click);
+            // 
+            // mnuImprimirAnexo2Ret
+            // 
+            this.mnuImprimirAnexo2Ret.Name = "mnuImprimirAnexo2Ret";
+            this.mnuImprimirAnexo2Ret.Text = "Anexo 2 retenedor - impuesto retenido del mes...";
+            this.mnuImprimirAnexo2Ret.Click += new System.EventHandler(this.mnuImprimirAnexo2Ret_Click);
+            // 
+            // mnuImprimirAnexo2Anual
+            // 
+            this.mnuImprimirAnexo2Anual.Name = "mnuImprimirAnexo2Anual";
+            this.mnuImprimirAnexo2Anual.Text = "Anexo 2 - resumen anual";
+            this.mnuImprimirAnexo2Anual.Click += new System.EventHandler(this.mnuImprimirAnexo2Anual_Click);
+            // 
+            // mnuImprimirAnexo2RetAnual
+            // 
+            this.mnuImprimirAnexo2RetAnual.Name = "mnuImprimirAnexo2RetAnual";
+            this.mnuImprimirAnexo2RetAnual.Text = "Anexo 2 retenedor - resumen anual";
+            this.mnuImprimirAnexo2RetAnual.Click += new System.EventHandler(this.mnuImprimirAnexo2RetAnual_Click);
+            // 
+            // mnuImprimirAnexo3
+            // 
+            this.mnuImprimirAnexo3.Name = "mnuImprimirAnexo3";
+            this.mnuImprimirAnexo3.Text = "Anexo 3 - pagos indebidos";
+            this.mnuImprimirAnexo3.Click += new System.EventHandler(this.mnuImprimirAnexo3_Click);
+            // 
+            // mnuImprimirAnexo3Ret
+            // 
+            this.mnuImprimirAnexo3Ret.Name = "mnuImprimirAnexo3Ret";
+            this.mnuImprimirAnexo3Ret.Text = "Anexo 3 retenedor - pagos indebidos";
+            this.mnuImprimirAnexo3Ret.Click += new System.EventHandler(this.mnuImprimirAnexo3Ret_Click);
+            // 
+            // mnuImprimirAnexo4
+            // 
+            this.mnuImprimirAnexo4.Name = "mnuImprimirAnexo4";
+            this.mnuImprimirAnexo4.Text = "Anexo 4";
+            this.mnuImprimirAnexo4.Click += new System.EventHandler(this.mnuImprimirAnexo4_Click);
+            // 
+            // mnuImprimirAnexo4Ret
+            // 
+            this.mnuImprimirAnexo4Ret.Name = "mnuImprimirAnexo4Ret";
+            this.mnuImprimirAnexo4Ret.Text = "Anexo 4 retenedor";
+            this.mnuImprimirAnexo4Ret.Click += new System.EventHandler(this.mnuImprimirAnexo4Ret_Click);
+            // 
+            // mnuImprimirAnexo6Gravados
+            // 
+            this.mnuImprimirAnexo6Gravados.Name = "mnuImprimirAnexo6Gravados";
+            this.mnuImprimirAnexo6Gravados.Text = "Anexo 6 - pagos considerados para el impuesto";
+            this.mnuImprimirAnexo6Gravados.Click += new System.EventHandler(this.mnuImprimirAnexo6Gravados_Click);
+            // 
+            // mnuImprimirAnexo6NoGravados
+            // 
+            this.mnuImprimirAnexo6NoGravados.Name = "mnuImprimirAnexo6NoGravados";
+            this.mnuImprimirAnexo6NoGravados.Text = "Anexo 6 - pagos no considerados para el impuesto";
+            this.mnuImprimirAnexo6NoGravados.Click += new System.EventHandler(this.mnuImprimirAnexo6NoGravados_Click);
             // 
             // pnlDictamenes
             // 
@@ -183,6 +304,21 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuArchivo;
         private System.Windows.Forms.ToolStripMenuItem mnuSalir;
         private System.Windows.Forms.ToolStripMenuItem mnuDictamen;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimir;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo1Gravados;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo1NoGravados;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo1RetGravados;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo1RetNoGravados;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo2;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo2Ret;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo2Anual;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo2RetAnual;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo3;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo3Ret;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo4;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo4Ret;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo6Gravados;
+        private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo6NoGravados;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;

@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Text;
 using System.Windows.Forms;
 using Torrazo.Clases;
 
@@ -141,5 +143,132 @@ namespace Torrazo
         {
             this.Close();
         }
+
+        #region Imprimir
+        /// <summary>
+        /// Turns an annex of the open dictamen into HTML and saves it to a file the user picks
+        /// (Mono has no HTML renderer to print it with). The annex gives null when the user
+        /// cancels the choice of its establishment, person or month.
+        /// </summary>
+        private void Imprimir(string nombre, Func<string> anexo)
+        {
+            try
+            {
+                string html = anexo();
+                if (html == null)
+                    return;
+                using (SaveFileDialog dialogo = new SaveFileDialog())
+                {
+                    dialogo.Filter = "Página HTML (*.html)|*.html";
+                    dialogo.FileName = nombre + ".html";
+                    if (dialogo.ShowDialog(this) == DialogResult.OK)
+                        File.WriteAllText(dialogo.FileName, html, Encoding.UTF8);
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowError(ex);
+            }
+        }
+
+        private string Elegir(string titulo, object filas, string texto, string valor, Func<int, string> anexo)
+        {
+            using (frmImprimirElegir dialogo = new frmImprimirElegir(titulo, filas, texto, valor))
+            {
+                dialogo.ShowDialog(this);
+                return dialogo.Elegido == null ? null : anexo(Convert.ToInt32(dialogo.Elegido));
+            }
+        }
+
+        private string PorEstablecimiento(Func<int, string> anexo)
+        {
+            return Elegir("Establecimiento:", DAL.CIEstablecimientos.GetDirecciones(Session.CurrentRFC, Session.CurrentEjercicioFiscal).Tables[0], "Direccion", "cieID", anexo);
+        }
+
+        private string PorPersona(Func<int, string> anexo)
+        {
+            return Elegir("Persona:", DAL.CIPersona.SelectByDRFC(Session.CurrentRFC, Session.CurrentEjercicioFiscal).Tables[0], "cipNombreRazonSocial", "cipID", anexo);
+        }
+
+        private string PorMes(Func<int, string> anexo)
+        {
+            DataTable meses = new DataTable();
+            meses.Columns.Add("Mes", typeof(int));
+            meses.Columns.Add("Nombre");
+            for (int mes = 1; mes <= 12; mes++)
+                meses.Rows.Add(mes, TorrazoImpresionUtils.GetMonthName(mes, false));
+            return Elegir("Mes:", meses, "Nombre", "Mes", anexo);
+        }
+
+        private void mnuImprimirAnexo1Gravados_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo1Gravados", () => PorEstablecimiento(TorrazoImpresionUtils.GetAnexo1GravadasHTML));
+        }
+
+        private void mnuImprimirAnexo1NoGravados_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo1NoGravados", () => PorEstablecimiento(TorrazoImpresionUtils.GetAnexo1NoGravadasHTML));
+        }
+
+        private void mnuImprimirAnexo1RetGravados_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo1RetenedorGravados", () => PorPersona(TorrazoImpresionUtils.GetAnexo1RetenedorGravadasHTML));
+        }
+
+        private void mnuImprimirAnexo1RetNoGravados_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo1RetenedorNoGravados", () => PorPersona(TorrazoImpresionUtils.GetAnexo1RetenedorNoGravadasHTML));
+        }
+
+        private void mnuImprimirAnexo2_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo2", () => PorMes(mes => TorrazoImpresionUtils.getAnexo2(mes, Session.CurrentRFC, Session.CurrentEjercicioFiscal)));
+        }
+
+        private void mnuImprimirAnexo2Ret_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo2Retenedor", () => PorMes(mes => TorrazoImpresionUtils.getAnexo2Retenedor(mes, Session.CurrentRFC, Session.CurrentEjercicioFiscal)));
+        }
+
+        private void mnuImprimirAnexo2Anual_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo2Anual", () => TorrazoImpresionUtils.getAnexo2AnualData(Session.CurrentRFC, Session.CurrentEjercicioFiscal));
+        }
+
+        private void mnuImprimirAnexo2RetAnual_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo2RetenedorAnual", () => TorrazoImpresionUtils.getAnexo2RetenedorAnualData(Session.CurrentRFC, Session.CurrentEjercicioFiscal));
+        }
+
+        private void mnuImprimirAnexo3_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo3", () => TorrazoImpresionUtils.getAnexo3EjercicioActual(Session.CurrentRFC, Session.CurrentEjercicioFiscal));
+        }
+
+        private void mnuImprimirAnexo3Ret_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo3Retenedor", () => TorrazoImpresionUtils.getAnexo3RetEjercicioActual(Session.CurrentRFC, Session.CurrentEjercicioFiscal));
+        }
+
+        private void mnuImprimirAnexo4_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo4", () => TorrazoImpresionUtils.getAnexo4(Session.CurrentRFC, Session.CurrentEjercicioFiscal));
+        }
+
+        private void mnuImprimirAnexo4Ret_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo4Retenedor", () => TorrazoImpresionUtils.getAnexo4Retenedor(Session.CurrentRFC, Session.CurrentEjercicioFiscal));
+        }
+
+        private void mnuImprimirAnexo6Gravados_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo6Gravados", () => TorrazoImpresionUtils.getAnexo6(Session.CurrentRFC, Session.CurrentEjercicioFiscal));
+        }
+
+        private void mnuImprimirAnexo6NoGravados_Click(object sender, EventArgs e)
+        {
+            Imprimir("Anexo6NoGravados", () => TorrazoImpresionUtils.getAnexo6NoGravados(Session.CurrentRFC, Session.CurrentEjercicioFiscal));
+        }
+        #endregion
     }
 }

@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using static Torrazo.Tests.TestSupport;
+
+namespace Torrazo.Tests
+{
+    public class ImpresionTests
+    {
+        const string Rfc = "IMP010101AAA";
+
+        /// <summary>
+        /// The getters read the stylesheets from ExternalReferences beside the program
+        /// (Application.StartupPath), which under the test runner is the runner's folder: the
+        /// stylesheets the build copies beside the tests are put there too.
+        /// </summary>
+        public ImpresionTests()
+        {
+            string destino = Path.Combine(Application.StartupPath, "ExternalReferences");
+            Directory.CreateDirectory(destino);
+            foreach (string xslt in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExternalReferences")))
+                File.Copy(xslt, Path.Combine(destino, Path.GetFileName(xslt)), true);
+        }
+
+        static string Html(string getter, params object[] args)
+        {
+            Type utils = typeof(frmMain).Assembly.GetType("Torrazo.Clases.TorrazoImpresionUtils");
+            try
+            {
+                return (string)utils.GetMethod(getter).Invoke(null, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        [Fact]
+        public void AnnexesOneAndTwoPrintTheirAmountsAndAnAnnexWithoutRowsItsEmptyTable()
+        {
+            OpenDictamen(Rfc, 2019);
+            Sql("INSERT INTO CIEstablecimientos (cieID, dRFC, dEjercicioFiscal, cieCalle, cieNumeroExt, cieNumeroInt, cmCve, cieColonia, cieCP, cieEntreCalle1, cieEntreCalle2, cieRegistroEstatal)" +
+                " VALUES (1301, 'IMP010101AAA', 2019, 'Hidalgo', '5', '', '1', 'Centro', '50000', '', '', 'REC-77')");
+            Sql("INSERT INTO ICAnexo1 VALUES (1301, 'G1_01', 'SUELDOS Y SALARIOS', 'M3', '12345.67', 1), (1301, 'G2_02', 'JUBILACIONES Y PENSIONES', 'M3', '888', 2)");
+            Sql("INSERT INTO ICAnexo2 VALUES (1301, 3, '2', '4321', '0', '0', '4321', '4321', '0', 'F-1'), (1301, 4, '2', '1000', '0', '0', '1000', '1000', '0', 'F-2')");
+
+            string anexo1 = Html("GetAnexo1GravadasHTML", 1301);
+            Assert.Contains("<td>SUELDOS Y SALARIOS</td><td>marzo</td><td>12345.67</td>", anexo1);
+            Assert.DoesNotContain("888", anexo1);
+
+            string anual = Html("getAnexo2AnualData", Rfc, 2019);
+            Assert.Contains("<td>REC-77</td>", anual);
+            Assert.Contains("<td>5321.00</td>", anual);
+
+            string anexo4 = Html("getAnexo4", Rfc, 2019);
+            Assert.Contains("<th>Mes</th><th>Total</th></tr></table>", anexo4);
+        }
+    }
+}
