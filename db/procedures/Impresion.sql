@@ -50,7 +50,7 @@ END //
 CREATE PROCEDURE ICAnexo2DirectosImpresion(IN mes INT, IN RFC VARCHAR(20), IN EjercicioFiscal INT)
 BEGIN
   SELECT CONCAT('<ICAnexo2 cieRegistroEstatal="', XmlAttr(e.cieRegistroEstatal), '" Establecimiento="',
-    XmlAttr(CONCAT(e.cieCalle, ' ', e.cieNumeroExt, ' ', e.cieNumeroInt, ', ', e.cieColonia)), '" ica2MesNumero="', a.ica2MesNumero,
+    XmlAttr(CONCAT(CONCAT_WS(' ', e.cieCalle, e.cieNumeroExt, NULLIF(e.cieNumeroInt, '')), ', ', e.cieColonia)), '" ica2MesNumero="', a.ica2MesNumero,
     '" ica2TasaImpuesto="', XmlAttr(a.ica2TasaImpuesto), '" ica2Impuesto="', XmlAttr(a.ica2Impuesto),
     '" ica2Compensacion="', XmlAttr(a.ica2Compensacion), '" ica2EstimulosFiscales="', XmlAttr(a.ica2EstimulosFiscales),
     '" ica2ImpuestoDeterminado="', XmlAttr(a.ica2ImpuestoDeterminado), '" ica2ImpuestoPagado="', XmlAttr(a.ica2ImpuestoPagado),
@@ -74,7 +74,7 @@ END //
 CREATE PROCEDURE ICAnexo2GetAnualDataImpresion(IN RFC VARCHAR(20), IN EjercicioFiscal INT)
 BEGIN
   SELECT CONCAT('<ICAnexo2 cieRegistroEstatal="', XmlAttr(e.cieRegistroEstatal), '" Establecimiento="',
-    XmlAttr(CONCAT(e.cieCalle, ' ', e.cieNumeroExt, ' ', e.cieNumeroInt, ', ', e.cieColonia)),
+    XmlAttr(CONCAT(CONCAT_WS(' ', e.cieCalle, e.cieNumeroExt, NULLIF(e.cieNumeroInt, '')), ', ', e.cieColonia)),
     '" ica2Impuesto="', IFNULL(SUM(CAST(NULLIF(a.ica2Impuesto, '') AS DECIMAL(18,2))), 0),
     '" ica2Compensacion="', IFNULL(SUM(CAST(NULLIF(a.ica2Compensacion, '') AS DECIMAL(18,2))), 0),
     '" ica2EstimulosFiscales="', IFNULL(SUM(CAST(NULLIF(a.ica2EstimulosFiscales, '') AS DECIMAL(18,2))), 0),
