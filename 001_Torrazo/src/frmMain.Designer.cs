@@ -34,6 +34,11 @@ namespace Torrazo
             this.mnuImprimirAnexo4Ret = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuImprimirAnexo6Gravados = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuImprimirAnexo6NoGravados = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCuestionarioInicial = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformacionCuantitativaA = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformacionCuantitativaB = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOpinionProfesional = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCartaPresentacion = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -75,6 +80,11 @@ namespace Torrazo
             // mnuDictamen
             // 
             this.mnuDictamen.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuCartaPresentacion,
+            this.mnuCuestionarioInicial,
+            this.mnuInformacionCuantitativaA,
+            this.mnuInformacionCuantitativaB,
+            this.mnuOpinionProfesional,
             this.mnuImprimir});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
@@ -183,6 +193,34 @@ namespace Torrazo
             this.mnuImprimirAnexo6NoGravados.Name = "mnuImprimirAnexo6NoGravados";
             this.mnuImprimirAnexo6NoGravados.Text = "Anexo 6 - pagos no considerados para el impuesto";
             this.mnuImprimirAnexo6NoGravados.Click += new System.EventHandler(this.mnuImprimirAnexo6NoGravados_Click);
+            // 
+            // mnuCuestionarioInicial
+            // 
+            this.mnuCuestionarioInicial.Name = "mnuCuestionarioInicial";
+            this.mnuCuestionarioInicial.Text = "Cuestionario inicial";
+            this.mnuCuestionarioInicial.Click += new System.EventHandler(this.mnuCuestionarioInicial_Click);
+            // 
+            // mnuInformacionCuantitativaA
+            // 
+            this.mnuInformacionCuantitativaA.Enabled = false;
+            this.mnuInformacionCuantitativaA.Name = "mnuInformacionCuantitativaA";
+            this.mnuInformacionCuantitativaA.Text = "Información cuantitativa";
+            // 
+            // mnuInformacionCuantitativaB
+            // 
+            this.mnuInformacionCuantitativaB.Enabled = false;
+            this.mnuInformacionCuantitativaB.Name = "mnuInformacionCuantitativaB";
+            this.mnuInformacionCuantitativaB.Text = "Información cuantitativa (retenedor)";
+            // 
+            // mnuOpinionProfesional
+            // 
+            this.mnuOpinionProfesional.Name = "mnuOpinionProfesional";
+            this.mnuOpinionProfesional.Text = "Opinión profesional";
+            // mnuCartaPresentacion
+            // 
+            this.mnuCartaPresentacion.Name = "mnuCartaPresentacion";
+            this.mnuCartaPresentacion.Text = "&Carta de presentación";
+            this.mnuCartaPresentacion.Click += new System.EventHandler(this.mnuCartaPresentacion_Click);
             // 
             // pnlDictamenes
             // 
@@ -319,6 +357,11 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo4Ret;
         private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo6Gravados;
         private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo6NoGravados;
+        private System.Windows.Forms.ToolStripMenuItem mnuCuestionarioInicial;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaA;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaB;
+        private System.Windows.Forms.ToolStripMenuItem mnuOpinionProfesional;
+        private System.Windows.Forms.ToolStripMenuItem mnuCartaPresentacion;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;
