@@ -17,6 +17,7 @@ namespace Torrazo
         {
             this.mnuPrincipal = new System.Windows.Forms.MenuStrip();
             this.mnuArchivo = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImportar = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuImprimir = new System.Windows.Forms.ToolStripMenuItem();
@@ -39,6 +40,8 @@ namespace Torrazo
             this.mnuInformacionCuantitativaB = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOpinionProfesional = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCartaPresentacion = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGenerarEnvio = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuExportar = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -67,9 +70,16 @@ namespace Torrazo
             // mnuArchivo
             // 
             this.mnuArchivo.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuImportar,
             this.mnuSalir});
             this.mnuArchivo.Name = "mnuArchivo";
             this.mnuArchivo.Text = "&Archivo";
+            // 
+            // mnuImportar
+            // 
+            this.mnuImportar.Name = "mnuImportar";
+            this.mnuImportar.Text = "&Importar";
+            this.mnuImportar.Click += new System.EventHandler(this.mnuImportar_Click);
             // 
             // mnuSalir
             // 
@@ -85,6 +95,8 @@ namespace Torrazo
             this.mnuInformacionCuantitativaA,
             this.mnuInformacionCuantitativaB,
             this.mnuOpinionProfesional,
+            this.mnuGenerarEnvio,
+            this.mnuExportar,
             this.mnuImprimir});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
@@ -221,6 +233,18 @@ namespace Torrazo
             this.mnuCartaPresentacion.Name = "mnuCartaPresentacion";
             this.mnuCartaPresentacion.Text = "&Carta de presentación";
             this.mnuCartaPresentacion.Click += new System.EventHandler(this.mnuCartaPresentacion_Click);
+            // 
+            // mnuGenerarEnvio
+            // 
+            this.mnuGenerarEnvio.Name = "mnuGenerarEnvio";
+            this.mnuGenerarEnvio.Text = "&Generar archivo de envío";
+            this.mnuGenerarEnvio.Click += new System.EventHandler(this.mnuGenerarEnvio_Click);
+            // 
+            // mnuExportar
+            // 
+            this.mnuExportar.Name = "mnuExportar";
+            this.mnuExportar.Text = "&Exportar";
+            this.mnuExportar.Click += new System.EventHandler(this.mnuExportar_Click);
             // 
             // pnlDictamenes
             // 
@@ -362,6 +386,9 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaB;
         private System.Windows.Forms.ToolStripMenuItem mnuOpinionProfesional;
         private System.Windows.Forms.ToolStripMenuItem mnuCartaPresentacion;
+        private System.Windows.Forms.ToolStripMenuItem mnuImportar;
+        private System.Windows.Forms.ToolStripMenuItem mnuGenerarEnvio;
+        private System.Windows.Forms.ToolStripMenuItem mnuExportar;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;
