@@ -19,5 +19,8 @@ db/setup.sh "$DB" --fresh
 OUT=tests/Torrazo.Tests/bin/Debug/net48
 sed -i "s/Database=TorrazoTest;/Database=$DB;/g" $OUT/Torrazo.Tests.dll.config
 PACKAGES="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"
-RUNNER="$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+# The runner runs from the tests' folder, so that the program's files beside it (the stylesheets of
+# ExternalReferences) are where the code looks for them: beside the running program.
+cp "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/"* $OUT/
+RUNNER=$OUT/xunit.console.exe
 TEMP="${TEMP:-/tmp}" LANG=es_MX.UTF-8 MONO_IOMAP=all xvfb-run -a mono "$RUNNER" $OUT/Torrazo.Tests.dll -parallel none "$@"

@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Reflection;
-using System.Windows.Forms;
 using Xunit;
 using static Torrazo.Tests.TestSupport;
 
@@ -10,19 +8,6 @@ namespace Torrazo.Tests
     public class ImpresionTests
     {
         const string Rfc = "IMP010101AAA";
-
-        /// <summary>
-        /// The getters read the stylesheets from ExternalReferences beside the program
-        /// (Application.StartupPath), which under the test runner is the runner's folder: the
-        /// stylesheets the build copies beside the tests are put there too.
-        /// </summary>
-        public ImpresionTests()
-        {
-            string destino = Path.Combine(Application.StartupPath, "ExternalReferences");
-            Directory.CreateDirectory(destino);
-            foreach (string xslt in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExternalReferences")))
-                File.Copy(xslt, Path.Combine(destino, Path.GetFileName(xslt)), true);
-        }
 
         static string Html(string getter, params object[] args)
         {
