@@ -8,7 +8,6 @@ using Torrazo;
 using Torrazo.Clases;
 using Torrazo.DAL;
 using Torrazo.Integracion;
-using Torrazo.ExportImport;
 using FlexCell;
 #endregion
 

@@ -124,7 +124,7 @@ namespace Torrazo.InformacionCuantitativa
 
 				// Grid 1 data starts at row 2 and grid 2 at row 1. Each grid loops over the
 				// remuneration count for that grid and columns 1 to 12.
-				for (int r = 2; r <= count; r++)
+				for (int r = 2; r <= count + 1; r++)
 				{
 					for (int c = 1; c <= 12; c++)
 					{

@@ -629,7 +629,7 @@ namespace Torrazo.InformacionCuantitativa
                         // The "_O_" marker identifies rows added by users. The edit and delete
                         // handlers only accept rows whose tag contains it or whose tag is empty.
                         // Five GUID characters keep new keys apart.
-                        g1A6.Cell(g1A6.Rows - 2, 0).Tag = "G1_O_" + System.Guid.NewGuid().ToString().Substring(0, 5);
+                        Torrazo.Clases.Utils.SetCellsTag(g1A6, g1A6.Rows - 2, "G1_O_" + System.Guid.NewGuid().ToString().Substring(0, 5));
                         g1A6.Row(g1A6.Rows - 2).AutoFit();
                     }
                     else
@@ -785,7 +785,7 @@ namespace Torrazo.InformacionCuantitativa
                         g2A6.Cell(g2A6.Rows - 3, 1).Text = "0";
                         g2A6.Cell(g2A6.Rows - 3, 3).Text = "0";
                         g2A6.Cell(g2A6.Rows - 3, 4).Text = "0%";
-                        g2A6.Cell(g2A6.Rows - 3, 0).Tag = "G2_O_" + System.Guid.NewGuid().ToString().Substring(0, 5);
+                        Torrazo.Clases.Utils.SetCellsTag(g2A6, g2A6.Rows - 3, "G2_O_" + System.Guid.NewGuid().ToString().Substring(0, 5));
                         g2A6.Row(g2A6.Rows - 3).AutoFit();
                     }
                     else
