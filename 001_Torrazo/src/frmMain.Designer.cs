@@ -19,6 +19,7 @@ namespace Torrazo
             this.mnuArchivo = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformacionCuantitativaA = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -59,9 +60,18 @@ namespace Torrazo
             // 
             // mnuDictamen
             // 
+            this.mnuDictamen.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuInformacionCuantitativaA});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
             this.mnuDictamen.Text = "&Dictamen";
+            // 
+            // mnuInformacionCuantitativaA
+            // 
+            this.mnuInformacionCuantitativaA.Enabled = false;
+            this.mnuInformacionCuantitativaA.Name = "mnuInformacionCuantitativaA";
+            this.mnuInformacionCuantitativaA.Text = "Información cuantitativa";
+            this.mnuInformacionCuantitativaA.Click += new System.EventHandler(this.mnuInformacionCuantitativaA_Click);
             // 
             // pnlDictamenes
             // 
@@ -183,6 +193,7 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuArchivo;
         private System.Windows.Forms.ToolStripMenuItem mnuSalir;
         private System.Windows.Forms.ToolStripMenuItem mnuDictamen;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaA;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;

@@ -95,6 +95,7 @@ namespace Torrazo
             Session.CurrentRFC = dictamen.Rows[0]["dRFC"].ToString();
             Session.CurrentEjercicioFiscal = Convert.ToInt32(dictamen.Rows[0]["dEjercicioFiscal"]);
             this.ShowDictamenActual();
+            this.CheckInformacionCuantitativa();
         }
 
         private void btnEliminar_Click(object sender, EventArgs e)
@@ -135,6 +136,22 @@ namespace Torrazo
         {
             pantalla.MdiParent = this;
             pantalla.Show();
+        }
+
+        /// <summary>
+        /// The quantitative information of a direct taxpayer is open to the types SD and AC (both
+        /// cases), as saved in the questionnaire of the open dictamen.
+        /// </summary>
+        public void CheckInformacionCuantitativa()
+        {
+            DataTable autoevaluacion = DAL.CIAutoevaluacion.Select(Session.CurrentRFC, Session.CurrentEjercicioFiscal).Tables[0];
+            string tipo = autoevaluacion.Rows.Count > 0 ? autoevaluacion.Rows[0]["ctcCve"].ToString() : string.Empty;
+            mnuInformacionCuantitativaA.Enabled = tipo == "SD" || tipo == "AC";
+        }
+
+        private void mnuInformacionCuantitativaA_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new InformacionCuantitativa.frmInformacionCuantitativaA());
         }
 
         private void mnuSalir_Click(object sender, EventArgs e)
