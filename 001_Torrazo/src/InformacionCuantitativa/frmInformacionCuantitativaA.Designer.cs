@@ -245,7 +245,7 @@ namespace Torrazo.InformacionCuantitativa
 			// 
 			this.lblEjercicioFCI.AutoSize = true;
 			this.lblEjercicioFCI.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.lblEjercicioFCI.Location = new System.Drawing.Point(700, 9);
+			this.lblEjercicioFCI.Location = new System.Drawing.Point(500, 9);
 			this.lblEjercicioFCI.Name = "lblEjercicioFCI";
 			this.lblEjercicioFCI.TabIndex = 1;
 			this.lblEjercicioFCI.Text = "";
@@ -264,7 +264,7 @@ namespace Torrazo.InformacionCuantitativa
 			this.tabGroupMainInformacionCuantitativa.Location = new System.Drawing.Point(6, 32);
 			this.tabGroupMainInformacionCuantitativa.Name = "tabGroupMainInformacionCuantitativa";
 			this.tabGroupMainInformacionCuantitativa.SelectedIndex = 0;
-			this.tabGroupMainInformacionCuantitativa.Size = new System.Drawing.Size(1188, 662);
+			this.tabGroupMainInformacionCuantitativa.Size = new System.Drawing.Size(748, 662);
 			this.tabGroupMainInformacionCuantitativa.TabIndex = 2;
 			this.tabGroupMainInformacionCuantitativa.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabGroupMainInformacionCuantitativa_Selected);
 			// 
@@ -277,10 +277,9 @@ namespace Torrazo.InformacionCuantitativa
 			this.tabIdentificacionContribuyente.Controls.Add(this.g1);
 			this.tabIdentificacionContribuyente.Controls.Add(this.g2);
 			this.tabIdentificacionContribuyente.Controls.Add(this.btnAnexo1Save);
-			this.tabIdentificacionContribuyente.AutoScroll = true;
 			this.tabIdentificacionContribuyente.Location = new System.Drawing.Point(4, 22);
 			this.tabIdentificacionContribuyente.Name = "tabIdentificacionContribuyente";
-			this.tabIdentificacionContribuyente.Size = new System.Drawing.Size(1180, 636);
+			this.tabIdentificacionContribuyente.Size = new System.Drawing.Size(740, 636);
 			this.tabIdentificacionContribuyente.TabIndex = 3;
 			this.tabIdentificacionContribuyente.Text = "Anexo 1";
 			this.tabIdentificacionContribuyente.UseVisualStyleBackColor = true;
@@ -294,10 +293,9 @@ namespace Torrazo.InformacionCuantitativa
 			this.tabAnexo2.Controls.Add(this.lblA2Folios);
 			this.tabAnexo2.Controls.Add(this.gvAnexo2FoliosAcumulados);
 			this.tabAnexo2.Controls.Add(this.btnAnexo2Save);
-			this.tabAnexo2.AutoScroll = true;
 			this.tabAnexo2.Location = new System.Drawing.Point(4, 22);
 			this.tabAnexo2.Name = "tabAnexo2";
-			this.tabAnexo2.Size = new System.Drawing.Size(1180, 636);
+			this.tabAnexo2.Size = new System.Drawing.Size(740, 636);
 			this.tabAnexo2.TabIndex = 4;
 			this.tabAnexo2.Text = "Anexo 2";
 			this.tabAnexo2.UseVisualStyleBackColor = true;
@@ -413,7 +411,7 @@ namespace Torrazo.InformacionCuantitativa
 			this.tabAnexo3.AutoScroll = true;
 			this.tabAnexo3.Location = new System.Drawing.Point(4, 22);
 			this.tabAnexo3.Name = "tabAnexo3";
-			this.tabAnexo3.Size = new System.Drawing.Size(1180, 636);
+			this.tabAnexo3.Size = new System.Drawing.Size(740, 636);
 			this.tabAnexo3.TabIndex = 5;
 			this.tabAnexo3.Text = "Anexo 3";
 			this.tabAnexo3.UseVisualStyleBackColor = true;
@@ -447,10 +445,9 @@ namespace Torrazo.InformacionCuantitativa
 			this.tabAnexo4.Controls.Add(this.txtA4M12);
 			this.tabAnexo4.Controls.Add(this.lblA4Total);
 			this.tabAnexo4.Controls.Add(this.txtA4Total);
-			this.tabAnexo4.AutoScroll = true;
 			this.tabAnexo4.Location = new System.Drawing.Point(4, 22);
 			this.tabAnexo4.Name = "tabAnexo4";
-			this.tabAnexo4.Size = new System.Drawing.Size(1180, 636);
+			this.tabAnexo4.Size = new System.Drawing.Size(740, 636);
 			this.tabAnexo4.TabIndex = 6;
 			this.tabAnexo4.Text = "Anexo 4";
 			this.tabAnexo4.UseVisualStyleBackColor = true;
@@ -483,7 +480,7 @@ namespace Torrazo.InformacionCuantitativa
 			this.tabAnexo5.AutoScroll = true;
 			this.tabAnexo5.Location = new System.Drawing.Point(4, 22);
 			this.tabAnexo5.Name = "tabAnexo5";
-			this.tabAnexo5.Size = new System.Drawing.Size(1180, 636);
+			this.tabAnexo5.Size = new System.Drawing.Size(740, 636);
 			this.tabAnexo5.TabIndex = 7;
 			this.tabAnexo5.Text = "Anexo 5";
 			this.tabAnexo5.UseVisualStyleBackColor = true;
@@ -493,10 +490,9 @@ namespace Torrazo.InformacionCuantitativa
 			this.tabAnexo6.Controls.Add(this.g1A6);
 			this.tabAnexo6.Controls.Add(this.g2A6);
 			this.tabAnexo6.Controls.Add(this.btnSave);
-			this.tabAnexo6.AutoScroll = true;
 			this.tabAnexo6.Location = new System.Drawing.Point(4, 22);
 			this.tabAnexo6.Name = "tabAnexo6";
-			this.tabAnexo6.Size = new System.Drawing.Size(1180, 636);
+			this.tabAnexo6.Size = new System.Drawing.Size(740, 636);
 			this.tabAnexo6.TabIndex = 8;
 			this.tabAnexo6.Text = "Anexo 6";
 			this.tabAnexo6.UseVisualStyleBackColor = true;
@@ -634,24 +630,24 @@ namespace Torrazo.InformacionCuantitativa
 			this.cmbA1CieID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbA1CieID.Location = new System.Drawing.Point(100, 9);
 			this.cmbA1CieID.Name = "cmbA1CieID";
-			this.cmbA1CieID.Size = new System.Drawing.Size(520, 21);
+			this.cmbA1CieID.Size = new System.Drawing.Size(260, 21);
 			this.cmbA1CieID.TabIndex = 10;
 			this.cmbA1CieID.SelectedIndexChanged += new System.EventHandler(this.cmbA1CieID_SelectedIndexChanged);
 			// 
 			// lblA1Municipio
 			// 
 			this.lblA1Municipio.AutoSize = true;
-			this.lblA1Municipio.Location = new System.Drawing.Point(640, 12);
+			this.lblA1Municipio.Location = new System.Drawing.Point(370, 12);
 			this.lblA1Municipio.Name = "lblA1Municipio";
 			this.lblA1Municipio.TabIndex = 11;
 			this.lblA1Municipio.Text = "Municipio:";
 			// 
 			// txtA1Municipio
 			// 
-			this.txtA1Municipio.Location = new System.Drawing.Point(700, 9);
+			this.txtA1Municipio.Location = new System.Drawing.Point(430, 9);
 			this.txtA1Municipio.Name = "txtA1Municipio";
 			this.txtA1Municipio.ReadOnly = true;
-			this.txtA1Municipio.Size = new System.Drawing.Size(300, 20);
+			this.txtA1Municipio.Size = new System.Drawing.Size(160, 20);
 			this.txtA1Municipio.TabIndex = 12;
 			// 
 			// g1
@@ -663,26 +659,28 @@ namespace Torrazo.InformacionCuantitativa
 			this.g1.Location = new System.Drawing.Point(6, 38);
 			this.g1.Name = "g1";
 			this.g1.Rows = 3;
-			this.g1.Size = new System.Drawing.Size(1164, 300);
+			this.g1.Size = new System.Drawing.Size(724, 230);
 			this.g1.TabIndex = 13;
 			this.g1.LeaveCell += new FlexCell.Grid.LeaveCellEventHandler(this.g1_LeaveCell);
 			// 
 			// g2
 			// 
-			this.g2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			this.g2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			| System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
 			this.g2.Cols = 14;
 			this.g2.ContextMenuStrip = this.cmGrid2;
-			this.g2.Location = new System.Drawing.Point(6, 344);
+			this.g2.Location = new System.Drawing.Point(6, 274);
 			this.g2.Name = "g2";
 			this.g2.Rows = 3;
-			this.g2.Size = new System.Drawing.Size(1164, 250);
+			this.g2.Size = new System.Drawing.Size(724, 322);
 			this.g2.TabIndex = 14;
 			this.g2.LeaveCell += new FlexCell.Grid.LeaveCellEventHandler(this.g2_LeaveCell);
 			// 
 			// btnAnexo1Save
 			// 
-			this.btnAnexo1Save.Location = new System.Drawing.Point(1070, 602);
+			this.btnAnexo1Save.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnAnexo1Save.Location = new System.Drawing.Point(630, 602);
 			this.btnAnexo1Save.Name = "btnAnexo1Save";
 			this.btnAnexo1Save.Size = new System.Drawing.Size(100, 25);
 			this.btnAnexo1Save.TabIndex = 15;
@@ -739,14 +737,14 @@ namespace Torrazo.InformacionCuantitativa
 			this.gPrincipal.Location = new System.Drawing.Point(6, 38);
 			this.gPrincipal.Name = "gPrincipal";
 			this.gPrincipal.Rows = 2;
-			this.gPrincipal.Size = new System.Drawing.Size(1164, 340);
+			this.gPrincipal.Size = new System.Drawing.Size(724, 300);
 			this.gPrincipal.TabIndex = 19;
 			this.gPrincipal.LeaveCell += new FlexCell.Grid.LeaveCellEventHandler(this.gPrincipal_LeaveCell);
 			// 
 			// lblA2Folios
 			// 
 			this.lblA2Folios.AutoSize = true;
-			this.lblA2Folios.Location = new System.Drawing.Point(6, 388);
+			this.lblA2Folios.Location = new System.Drawing.Point(6, 346);
 			this.lblA2Folios.Name = "lblA2Folios";
 			this.lblA2Folios.TabIndex = 20;
 			this.lblA2Folios.Text = "Impuesto pagado por folio:";
@@ -756,16 +754,17 @@ namespace Torrazo.InformacionCuantitativa
 			this.gvAnexo2FoliosAcumulados.AllowUserToAddRows = false;
 			this.gvAnexo2FoliosAcumulados.AllowUserToDeleteRows = false;
 			this.gvAnexo2FoliosAcumulados.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.gvAnexo2FoliosAcumulados.Location = new System.Drawing.Point(6, 406);
+			this.gvAnexo2FoliosAcumulados.Location = new System.Drawing.Point(6, 364);
 			this.gvAnexo2FoliosAcumulados.Name = "gvAnexo2FoliosAcumulados";
 			this.gvAnexo2FoliosAcumulados.ReadOnly = true;
-			this.gvAnexo2FoliosAcumulados.Size = new System.Drawing.Size(420, 180);
+			this.gvAnexo2FoliosAcumulados.Size = new System.Drawing.Size(420, 140);
 			this.gvAnexo2FoliosAcumulados.TabIndex = 21;
 			// 
 			// btnAnexo2Save
 			// 
+			this.btnAnexo2Save.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnAnexo2Save.Enabled = false;
-			this.btnAnexo2Save.Location = new System.Drawing.Point(1070, 602);
+			this.btnAnexo2Save.Location = new System.Drawing.Point(630, 602);
 			this.btnAnexo2Save.Name = "btnAnexo2Save";
 			this.btnAnexo2Save.Size = new System.Drawing.Size(100, 25);
 			this.btnAnexo2Save.TabIndex = 22;
@@ -2427,29 +2426,35 @@ namespace Torrazo.InformacionCuantitativa
 			// 
 			// g1A6
 			// 
+			this.g1A6.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			| System.Windows.Forms.AnchorStyles.Right)));
 			this.g1A6.Cols = 6;
 			this.g1A6.ContextMenuStrip = this.cmGrid1A6;
 			this.g1A6.Location = new System.Drawing.Point(6, 6);
 			this.g1A6.Name = "g1A6";
 			this.g1A6.Rows = 2;
-			this.g1A6.Size = new System.Drawing.Size(1000, 280);
+			this.g1A6.Size = new System.Drawing.Size(724, 312);
 			this.g1A6.TabIndex = 179;
 			this.g1A6.LeaveCell += new FlexCell.Grid.LeaveCellEventHandler(this.g1A6_LeaveCell);
 			// 
 			// g2A6
 			// 
+			this.g2A6.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			| System.Windows.Forms.AnchorStyles.Left) 
+			| System.Windows.Forms.AnchorStyles.Right)));
 			this.g2A6.Cols = 6;
 			this.g2A6.ContextMenuStrip = this.cmGrid2A6;
-			this.g2A6.Location = new System.Drawing.Point(6, 292);
+			this.g2A6.Location = new System.Drawing.Point(6, 324);
 			this.g2A6.Name = "g2A6";
 			this.g2A6.Rows = 2;
-			this.g2A6.Size = new System.Drawing.Size(1000, 280);
+			this.g2A6.Size = new System.Drawing.Size(724, 272);
 			this.g2A6.TabIndex = 180;
 			this.g2A6.LeaveCell += new FlexCell.Grid.LeaveCellEventHandler(this.g2A6_LeaveCell);
 			// 
 			// btnSave
 			// 
-			this.btnSave.Location = new System.Drawing.Point(906, 580);
+			this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnSave.Location = new System.Drawing.Point(630, 602);
 			this.btnSave.Name = "btnSave";
 			this.btnSave.Size = new System.Drawing.Size(100, 25);
 			this.btnSave.TabIndex = 181;
@@ -2461,7 +2466,7 @@ namespace Torrazo.InformacionCuantitativa
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(1200, 700);
+			this.ClientSize = new System.Drawing.Size(760, 700);
 			this.Controls.Add(this.lblTituloPrincipalNombre);
 			this.Controls.Add(this.lblEjercicioFCI);
 			this.Controls.Add(this.tabGroupMainInformacionCuantitativa);
