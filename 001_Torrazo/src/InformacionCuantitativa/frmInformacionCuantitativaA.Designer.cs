@@ -776,7 +776,7 @@ namespace Torrazo.InformacionCuantitativa
 			// 
 			this.lblA3H6.Location = new System.Drawing.Point(6, 6);
 			this.lblA3H6.Name = "lblA3H6";
-			this.lblA3H6.Size = new System.Drawing.Size(115, 28);
+			this.lblA3H6.Size = new System.Drawing.Size(85, 28);
 			this.lblA3H6.TabIndex = 23;
 			this.lblA3H6.Text = "Mes";
 			// 
