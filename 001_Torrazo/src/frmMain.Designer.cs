@@ -19,7 +19,11 @@ namespace Torrazo
             this.mnuArchivo = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCuestionarioInicial = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuInformacionCuantitativaA = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformacionCuantitativaB = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOpinionProfesional = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCartaPresentacion = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -61,10 +65,20 @@ namespace Torrazo
             // mnuDictamen
             // 
             this.mnuDictamen.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuInformacionCuantitativaA});
+            this.mnuCartaPresentacion,
+            this.mnuCuestionarioInicial,
+            this.mnuInformacionCuantitativaA,
+            this.mnuInformacionCuantitativaB,
+            this.mnuOpinionProfesional});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
             this.mnuDictamen.Text = "&Dictamen";
+            // 
+            // mnuCuestionarioInicial
+            // 
+            this.mnuCuestionarioInicial.Name = "mnuCuestionarioInicial";
+            this.mnuCuestionarioInicial.Text = "Cuestionario inicial";
+            this.mnuCuestionarioInicial.Click += new System.EventHandler(this.mnuCuestionarioInicial_Click);
             // 
             // mnuInformacionCuantitativaA
             // 
@@ -72,6 +86,22 @@ namespace Torrazo
             this.mnuInformacionCuantitativaA.Name = "mnuInformacionCuantitativaA";
             this.mnuInformacionCuantitativaA.Text = "Información cuantitativa";
             this.mnuInformacionCuantitativaA.Click += new System.EventHandler(this.mnuInformacionCuantitativaA_Click);
+            // 
+            // mnuInformacionCuantitativaB
+            // 
+            this.mnuInformacionCuantitativaB.Enabled = false;
+            this.mnuInformacionCuantitativaB.Name = "mnuInformacionCuantitativaB";
+            this.mnuInformacionCuantitativaB.Text = "Información cuantitativa (retenedor)";
+            // 
+            // mnuOpinionProfesional
+            // 
+            this.mnuOpinionProfesional.Name = "mnuOpinionProfesional";
+            this.mnuOpinionProfesional.Text = "Opinión profesional";
+            // mnuCartaPresentacion
+            // 
+            this.mnuCartaPresentacion.Name = "mnuCartaPresentacion";
+            this.mnuCartaPresentacion.Text = "&Carta de presentación";
+            this.mnuCartaPresentacion.Click += new System.EventHandler(this.mnuCartaPresentacion_Click);
             // 
             // pnlDictamenes
             // 
@@ -193,7 +223,11 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuArchivo;
         private System.Windows.Forms.ToolStripMenuItem mnuSalir;
         private System.Windows.Forms.ToolStripMenuItem mnuDictamen;
+        private System.Windows.Forms.ToolStripMenuItem mnuCuestionarioInicial;
         private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaA;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaB;
+        private System.Windows.Forms.ToolStripMenuItem mnuOpinionProfesional;
+        private System.Windows.Forms.ToolStripMenuItem mnuCartaPresentacion;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;
