@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Torrazo.DAL;
 using Torrazo.InformacionCuantitativa;
@@ -69,30 +68,15 @@ namespace Torrazo.Tests
                 }
                 else if (f.Modal && f.GetType().Name == "MessageBoxForm" || f is Clases.frmError)
                 {
-                    mensajes.Add(f is Clases.frmError ? "ERROR " + Field<TextBox>(f, "txtDetalle").Text : Field<string>(f, "msgbox_text"));
+                    mensajes.Add(f is Clases.frmError ? "ERROR " + TestSupport.Field<TextBox>(f, "txtDetalle").Text : TestSupport.Field<string>(f, "msgbox_text"));
                     f.DialogResult = DialogResult.Yes;
                 }
             }
         }
 
-        static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (fi != null)
-                    return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
+        T C<T>(string name) { return TestSupport.Field<T>(form, name); }
 
-        T C<T>(string name) { return Field<T>(form, name); }
-
-        static void Run(object o, string handler)
-        {
-            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(o, new object[] { null, EventArgs.Empty });
-        }
+        static void Run(object o, string handler) { TestSupport.Run(o, handler, null, EventArgs.Empty); }
 
         void Tab(string page)
         {
@@ -173,7 +157,7 @@ namespace Torrazo.Tests
             var filas = new List<string>();
             alVerAnual = f =>
             {
-                FlexCell.Grid g = Field<FlexCell.Grid>(f, "oGrid");
+                FlexCell.Grid g = TestSupport.Field<FlexCell.Grid>(f, "oGrid");
                 for (int r = 1; r < g.Rows; r++)
                     filas.Add(g.Cell(r, 1).Text + "|" + g.Cell(r, 3).Text + "|" + g.Cell(r, 4).Text + "|" + g.Cell(r, 10).Text);
             };
