@@ -75,7 +75,8 @@ END //
 CREATE PROCEDURE ICAnexo1ValidaRemuneraciones(IN dRFC VARCHAR(20), IN dEjercicioFiscal INT)
 BEGIN
   SELECT e.cieID,
-    CONCAT(e.cieCalle, ' ', e.cieNumeroExt, IF(e.cieNumeroInt = '', '', CONCAT(' ', e.cieNumeroInt)), ', ', e.cieColonia) AS cieDescripcion,
+    CONCAT(e.cieCalle, ' ', e.cieNumeroExt, IF(e.cieNumeroInt = '', '', CONCAT(' INT. ', e.cieNumeroInt)),
+      ', COL. ', e.cieColonia, ', C.P. ', e.cieCP) AS cieDescripcion,
     CAST(IFNULL((SELECT SUM(CAST(NULLIF(a.ica1GridValor, '') AS DECIMAL(18,2))) FROM ICAnexo1 a
       WHERE a.cieID = e.cieID AND a.ica1ConceptoCve = 'G2_TR' AND a.ica1GridCve = 'A'), 0) AS SIGNED) AS Remuneraciones
   FROM CIEstablecimientos e WHERE e.dRFC = dRFC AND e.dEjercicioFiscal = dEjercicioFiscal ORDER BY e.cieID;

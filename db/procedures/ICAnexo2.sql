@@ -79,7 +79,8 @@ BEGIN
     CAST(t.ica2ImpuestoPagado AS SIGNED) AS ica2ImpuestoPagado, CAST(t.ica2DiferenciasDeterminadas AS SIGNED) AS ica2DiferenciasDeterminadas
   FROM (
     SELECT 0 AS Orden, e.cieID, e.cieRegistroEstatal AS REC, IFNULL(m.cmDescripcion, '') AS Municipio,
-      CONCAT(e.cieCalle, ' ', e.cieNumeroExt, IF(e.cieNumeroInt = '', '', CONCAT(' ', e.cieNumeroInt)), ', ', e.cieColonia) AS Establecimiento,
+      CONCAT(e.cieCalle, ' ', e.cieNumeroExt, IF(e.cieNumeroInt = '', '', CONCAT(' INT. ', e.cieNumeroInt)),
+      ', COL. ', e.cieColonia, ', C.P. ', e.cieCP) AS Establecimiento,
       IFNULL((SELECT SUM(CAST(NULLIF(b.ica1GridValor, '') AS DECIMAL(18,2))) FROM ICAnexo1 b
         WHERE b.cieID = e.cieID AND b.ica1ConceptoCve = 'G1_BI' AND b.ica1GridCve <> 'A'), 0) AS BaseImpuesto,
       IFNULL(SUM(CAST(NULLIF(a.ica2Impuesto, '') AS DECIMAL(18,2))), 0) AS ica2Impuesto,

@@ -162,7 +162,7 @@ namespace Torrazo.Tests
                     filas.Add(g.Cell(r, 1).Text + "|" + g.Cell(r, 3).Text + "|" + g.Cell(r, 4).Text + "|" + g.Cell(r, 10).Text);
             };
             Run(form, "btnA2VerAnual_Click");
-            Assert.Equal(new[] { "REC1|Calle Uno 1, Centro|10000|250", "REC2|Calle Dos 2, Centro|0|0", "|TOTAL|10000|250" }, filas);
+            Assert.Equal(new[] { "REC1|Calle Uno 1, COL. Centro, C.P. 50000|10000|250", "REC2|Calle Dos 2, COL. Centro, C.P. 50000|0|0", "|TOTAL|10000|250" }, filas);
         }
 
         [Fact]
