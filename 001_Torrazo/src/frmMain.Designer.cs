@@ -17,6 +17,7 @@ namespace Torrazo
         {
             this.mnuPrincipal = new System.Windows.Forms.MenuStrip();
             this.mnuArchivo = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImportar = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCuestionarioInicial = new System.Windows.Forms.ToolStripMenuItem();
@@ -24,6 +25,12 @@ namespace Torrazo
             this.mnuInformacionCuantitativaB = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOpinionProfesional = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCartaPresentacion = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGenerarEnvio = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuExportar = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformeFiscal = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuNotasAclaratorias = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAyuda = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRecomendaciones = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -43,7 +50,8 @@ namespace Torrazo
             // 
             this.mnuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuArchivo,
-            this.mnuDictamen});
+            this.mnuDictamen,
+            this.mnuAyuda});
             this.mnuPrincipal.Location = new System.Drawing.Point(0, 0);
             this.mnuPrincipal.Name = "mnuPrincipal";
             this.mnuPrincipal.Size = new System.Drawing.Size(1000, 24);
@@ -52,9 +60,16 @@ namespace Torrazo
             // mnuArchivo
             // 
             this.mnuArchivo.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuImportar,
             this.mnuSalir});
             this.mnuArchivo.Name = "mnuArchivo";
             this.mnuArchivo.Text = "&Archivo";
+            // 
+            // mnuImportar
+            // 
+            this.mnuImportar.Name = "mnuImportar";
+            this.mnuImportar.Text = "&Importar";
+            this.mnuImportar.Click += new System.EventHandler(this.mnuImportar_Click);
             // 
             // mnuSalir
             // 
@@ -69,7 +84,11 @@ namespace Torrazo
             this.mnuCuestionarioInicial,
             this.mnuInformacionCuantitativaA,
             this.mnuInformacionCuantitativaB,
-            this.mnuOpinionProfesional});
+            this.mnuOpinionProfesional,
+            this.mnuInformeFiscal,
+            this.mnuNotasAclaratorias,
+            this.mnuGenerarEnvio,
+            this.mnuExportar});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
             this.mnuDictamen.Text = "&Dictamen";
@@ -97,11 +116,50 @@ namespace Torrazo
             // 
             this.mnuOpinionProfesional.Name = "mnuOpinionProfesional";
             this.mnuOpinionProfesional.Text = "Opinión profesional";
+            this.mnuOpinionProfesional.Click += new System.EventHandler(this.mnuOpinionProfesional_Click);
+            // 
+            // mnuInformeFiscal
+            // 
+            this.mnuInformeFiscal.Name = "mnuInformeFiscal";
+            this.mnuInformeFiscal.Text = "&Informe fiscal";
+            this.mnuInformeFiscal.Click += new System.EventHandler(this.mnuInformeFiscal_Click);
+            // 
+            // mnuNotasAclaratorias
+            // 
+            this.mnuNotasAclaratorias.Name = "mnuNotasAclaratorias";
+            this.mnuNotasAclaratorias.Text = "&Notas aclaratorias";
+            this.mnuNotasAclaratorias.Click += new System.EventHandler(this.mnuNotasAclaratorias_Click);
+            // 
+            // mnuAyuda
+            // 
+            this.mnuAyuda.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuRecomendaciones});
+            this.mnuAyuda.Name = "mnuAyuda";
+            this.mnuAyuda.Text = "Ay&uda";
+            // 
+            // mnuRecomendaciones
+            // 
+            this.mnuRecomendaciones.Name = "mnuRecomendaciones";
+            this.mnuRecomendaciones.Text = "&Recomendaciones";
+            this.mnuRecomendaciones.Click += new System.EventHandler(this.mnuRecomendaciones_Click);
+            // 
             // mnuCartaPresentacion
             // 
             this.mnuCartaPresentacion.Name = "mnuCartaPresentacion";
             this.mnuCartaPresentacion.Text = "&Carta de presentación";
             this.mnuCartaPresentacion.Click += new System.EventHandler(this.mnuCartaPresentacion_Click);
+            // 
+            // mnuGenerarEnvio
+            // 
+            this.mnuGenerarEnvio.Name = "mnuGenerarEnvio";
+            this.mnuGenerarEnvio.Text = "&Generar archivo de envío";
+            this.mnuGenerarEnvio.Click += new System.EventHandler(this.mnuGenerarEnvio_Click);
+            // 
+            // mnuExportar
+            // 
+            this.mnuExportar.Name = "mnuExportar";
+            this.mnuExportar.Text = "&Exportar";
+            this.mnuExportar.Click += new System.EventHandler(this.mnuExportar_Click);
             // 
             // pnlDictamenes
             // 
@@ -228,6 +286,13 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaB;
         private System.Windows.Forms.ToolStripMenuItem mnuOpinionProfesional;
         private System.Windows.Forms.ToolStripMenuItem mnuCartaPresentacion;
+        private System.Windows.Forms.ToolStripMenuItem mnuImportar;
+        private System.Windows.Forms.ToolStripMenuItem mnuGenerarEnvio;
+        private System.Windows.Forms.ToolStripMenuItem mnuExportar;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformeFiscal;
+        private System.Windows.Forms.ToolStripMenuItem mnuNotasAclaratorias;
+        private System.Windows.Forms.ToolStripMenuItem mnuAyuda;
+        private System.Windows.Forms.ToolStripMenuItem mnuRecomendaciones;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;
