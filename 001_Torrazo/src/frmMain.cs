@@ -180,6 +180,11 @@ namespace Torrazo
             mnuInformacionCuantitativaB.Enabled = tipo == "SR" || tipo == "AC";
         }
 
+        private void mnuInformacionCuantitativaA_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new InformacionCuantitativa.frmInformacionCuantitativaA());
+        }
+
         /// <summary>
         /// The questionnaire turns the professional opinion off for the opinion type "sin opinión".
         /// </summary>
