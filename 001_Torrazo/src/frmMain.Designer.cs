@@ -231,6 +231,7 @@ namespace Torrazo
             this.mnuInformacionCuantitativaB.Enabled = false;
             this.mnuInformacionCuantitativaB.Name = "mnuInformacionCuantitativaB";
             this.mnuInformacionCuantitativaB.Text = "Información cuantitativa (retenedor)";
+            this.mnuInformacionCuantitativaB.Click += new System.EventHandler(this.mnuInformacionCuantitativaB_Click);
             // 
             // mnuOpinionProfesional
             // 

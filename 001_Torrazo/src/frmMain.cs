@@ -185,6 +185,11 @@ namespace Torrazo
             this.AbrirPantalla(new InformacionCuantitativa.frmInformacionCuantitativaA());
         }
 
+        private void mnuInformacionCuantitativaB_Click(object sender, EventArgs e)
+        {
+            this.AbrirPantalla(new InformacionCuantitativa.frmInformacionCuantitativaB());
+        }
+
         /// <summary>
         /// The questionnaire turns the professional opinion off for the opinion type "sin opinión".
         /// </summary>
