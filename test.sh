@@ -21,6 +21,6 @@ sed -i "s/Database=TorrazoTest;/Database=$DB;/g" $OUT/Torrazo.Tests.dll.config
 PACKAGES="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"
 # The runner runs from the tests' folder, so that the program's files beside it (the stylesheets of
 # ExternalReferences) are where the code looks for them: beside the running program.
-cp "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/"* $OUT/
+find "$PACKAGES/xunit.runner.console/2.9.3/tools/net48" -maxdepth 1 -type f -exec cp {} $OUT/ \;
 RUNNER=$OUT/xunit.console.exe
 TEMP="${TEMP:-/tmp}" LANG=es_MX.UTF-8 MONO_IOMAP=all xvfb-run -a mono "$RUNNER" $OUT/Torrazo.Tests.dll -parallel none "$@"
