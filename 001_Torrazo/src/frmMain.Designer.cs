@@ -19,6 +19,8 @@ namespace Torrazo
             this.mnuArchivo = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuValidar = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGenerarXML = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -59,9 +61,24 @@ namespace Torrazo
             // 
             // mnuDictamen
             // 
+            this.mnuDictamen.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuValidar,
+            this.mnuGenerarXML});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
             this.mnuDictamen.Text = "&Dictamen";
+            // 
+            // mnuValidar
+            // 
+            this.mnuValidar.Name = "mnuValidar";
+            this.mnuValidar.Text = "&Validar";
+            this.mnuValidar.Click += new System.EventHandler(this.mnuValidar_Click);
+            // 
+            // mnuGenerarXML
+            // 
+            this.mnuGenerarXML.Name = "mnuGenerarXML";
+            this.mnuGenerarXML.Text = "&Generar XML";
+            this.mnuGenerarXML.Click += new System.EventHandler(this.mnuGenerarXML_Click);
             // 
             // pnlDictamenes
             // 
@@ -183,6 +200,8 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuArchivo;
         private System.Windows.Forms.ToolStripMenuItem mnuSalir;
         private System.Windows.Forms.ToolStripMenuItem mnuDictamen;
+        private System.Windows.Forms.ToolStripMenuItem mnuValidar;
+        private System.Windows.Forms.ToolStripMenuItem mnuGenerarXML;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;

@@ -137,6 +137,42 @@ namespace Torrazo
             pantalla.Show();
         }
 
+        /// <summary>
+        /// Lists what is still missing in the open dictamen.
+        /// </summary>
+        private void mnuValidar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string faltantes = new DictamenValidador().Validate();
+                MessageBox.Show(faltantes.Length > 0 ? faltantes : "No falta información por completar", TextosGenerales.MessageBoxTitleText);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowError(ex);
+            }
+        }
+
+        /// <summary>
+        /// Writes the XML of the open dictamen's RFC to a file the user picks.
+        /// </summary>
+        private void mnuGenerarXML_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                SaveFileDialog dialogo = new SaveFileDialog();
+                dialogo.Filter = "Archivos XML (*.xml)|*.xml";
+                dialogo.FileName = Session.CurrentRFC + ".xml";
+                if (dialogo.ShowDialog(this) != DialogResult.OK)
+                    return;
+                DictamenXMLEnvio.Generate(Session.CurrentRFC).Save(dialogo.FileName);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowError(ex);
+            }
+        }
+
         private void mnuSalir_Click(object sender, EventArgs e)
         {
             this.Close();
