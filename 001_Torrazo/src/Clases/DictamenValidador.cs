@@ -233,10 +233,9 @@ namespace Torrazo.Clases
                         builder.Append(Environment.NewLine + "- Número de notaría (Representante legal)");
                     }
 
-                    // The designation date is compared as text. This matches only when the default
-                    // 1900-01-01 value prints in exactly this culture specific format. A different
-                    // date format would make an unset date pass as filled in.
-                    if (ds.Tables[0].Rows[0]["cprlFechaDesignacionPoder"].ToString().Trim().Equals("01/01/1900 12:00:00 a.m."))
+                    // The designation date is compared as text in a fixed format, so the default
+                    // 1900-01-01 value is found whatever the culture prints ("a.m." or "a. m.").
+                    if (((DateTime)ds.Tables[0].Rows[0]["cprlFechaDesignacionPoder"]).ToString("yyyy-MM-dd").Equals("1900-01-01"))
                     {
                         builder.Append(Environment.NewLine + "- Fecha de designación legal del poder (Representante Legal)");
                     }
@@ -313,7 +312,7 @@ namespace Torrazo.Clases
                         builder.Append(Environment.NewLine + "- Número de notaría (Representante legal)");
                     }
 
-                    if (ds.Tables[0].Rows[0]["cprlFechaDesignacionPoder"].ToString().Trim().Equals("01/01/1900 12:00:00 a.m."))
+                    if (((DateTime)ds.Tables[0].Rows[0]["cprlFechaDesignacionPoder"]).ToString("yyyy-MM-dd").Equals("1900-01-01"))
                     {
                         builder.Append(Environment.NewLine + "- Fecha de designación legal del poder (Representante Legal)");
                     }
