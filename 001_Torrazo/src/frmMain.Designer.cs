@@ -21,6 +21,11 @@ namespace Torrazo
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuValidar = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuGenerarXML = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCuestionarioInicial = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformacionCuantitativaA = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuInformacionCuantitativaB = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOpinionProfesional = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCartaPresentacion = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDictamenes = new System.Windows.Forms.Panel();
             this.lblRFC = new System.Windows.Forms.Label();
             this.txtRFC = new System.Windows.Forms.TextBox();
@@ -62,6 +67,11 @@ namespace Torrazo
             // mnuDictamen
             // 
             this.mnuDictamen.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuCartaPresentacion,
+            this.mnuCuestionarioInicial,
+            this.mnuInformacionCuantitativaA,
+            this.mnuInformacionCuantitativaB,
+            this.mnuOpinionProfesional,
             this.mnuValidar,
             this.mnuGenerarXML});
             this.mnuDictamen.Enabled = false;
@@ -79,6 +89,34 @@ namespace Torrazo
             this.mnuGenerarXML.Name = "mnuGenerarXML";
             this.mnuGenerarXML.Text = "&Generar XML";
             this.mnuGenerarXML.Click += new System.EventHandler(this.mnuGenerarXML_Click);
+            // 
+            // mnuCuestionarioInicial
+            // 
+            this.mnuCuestionarioInicial.Name = "mnuCuestionarioInicial";
+            this.mnuCuestionarioInicial.Text = "Cuestionario inicial";
+            this.mnuCuestionarioInicial.Click += new System.EventHandler(this.mnuCuestionarioInicial_Click);
+            // 
+            // mnuInformacionCuantitativaA
+            // 
+            this.mnuInformacionCuantitativaA.Enabled = false;
+            this.mnuInformacionCuantitativaA.Name = "mnuInformacionCuantitativaA";
+            this.mnuInformacionCuantitativaA.Text = "Información cuantitativa";
+            // 
+            // mnuInformacionCuantitativaB
+            // 
+            this.mnuInformacionCuantitativaB.Enabled = false;
+            this.mnuInformacionCuantitativaB.Name = "mnuInformacionCuantitativaB";
+            this.mnuInformacionCuantitativaB.Text = "Información cuantitativa (retenedor)";
+            // 
+            // mnuOpinionProfesional
+            // 
+            this.mnuOpinionProfesional.Name = "mnuOpinionProfesional";
+            this.mnuOpinionProfesional.Text = "Opinión profesional";
+            // mnuCartaPresentacion
+            // 
+            this.mnuCartaPresentacion.Name = "mnuCartaPresentacion";
+            this.mnuCartaPresentacion.Text = "&Carta de presentación";
+            this.mnuCartaPresentacion.Click += new System.EventHandler(this.mnuCartaPresentacion_Click);
             // 
             // pnlDictamenes
             // 
@@ -202,6 +240,11 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuDictamen;
         private System.Windows.Forms.ToolStripMenuItem mnuValidar;
         private System.Windows.Forms.ToolStripMenuItem mnuGenerarXML;
+        private System.Windows.Forms.ToolStripMenuItem mnuCuestionarioInicial;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaA;
+        private System.Windows.Forms.ToolStripMenuItem mnuInformacionCuantitativaB;
+        private System.Windows.Forms.ToolStripMenuItem mnuOpinionProfesional;
+        private System.Windows.Forms.ToolStripMenuItem mnuCartaPresentacion;
         private System.Windows.Forms.Panel pnlDictamenes;
         private System.Windows.Forms.Label lblRFC;
         private System.Windows.Forms.TextBox txtRFC;
