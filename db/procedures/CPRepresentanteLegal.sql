@@ -9,14 +9,15 @@ CREATE PROCEDURE CPRepresentanteLegalInsert(IN dRFC VARCHAR(20), IN cprlNombre V
     IN cprlCURP VARCHAR(20), IN cprlTelefono VARCHAR(100), IN cprlCorreoElectronico VARCHAR(100), IN cprlCalle VARCHAR(100),
     IN cprlNoExt VARCHAR(100), IN cprlNoInt VARCHAR(100), IN cmCve VARCHAR(10), IN cprlColonia VARCHAR(100), IN cprlCP VARCHAR(5),
     IN cprlRefEntreCalle1 VARCHAR(100), IN cprlRefEntreCalle2 VARCHAR(100), IN cprlNumeroInstrumentoNotarial VARCHAR(100),
-    IN cprlNumeroNotaria VARCHAR(100), IN cprlFechaDesignacionPoder DATETIME, IN dEjercicioFiscal INT)
+    IN cprlNumeroNotaria VARCHAR(100), IN cprlFechaDesignacionPoder VARCHAR(30), IN dEjercicioFiscal INT)
 BEGIN
+    -- The validator inserts an empty row with the date '', which SQL Server takes as 1900-01-01.
     INSERT INTO CPRepresentanteLegal (dRFC, dEjercicioFiscal, cprlNombre, cprlRFC, cprlCURP, cprlTelefono, cprlCorreoElectronico,
         cprlCalle, cprlNoExt, cprlNoInt, cmCve, cprlColonia, cprlCP, cprlRefEntreCalle1, cprlRefEntreCalle2,
         cprlNumeroInstrumentoNotarial, cprlNumeroNotaria, cprlFechaDesignacionPoder)
     VALUES (dRFC, dEjercicioFiscal, cprlNombre, cprlRFC, cprlCURP, cprlTelefono, cprlCorreoElectronico,
         cprlCalle, cprlNoExt, cprlNoInt, cmCve, cprlColonia, cprlCP, cprlRefEntreCalle1, cprlRefEntreCalle2,
-        cprlNumeroInstrumentoNotarial, cprlNumeroNotaria, cprlFechaDesignacionPoder);
+        cprlNumeroInstrumentoNotarial, cprlNumeroNotaria, IF(cprlFechaDesignacionPoder = '', '1900-01-01', cprlFechaDesignacionPoder));
 END //
 
 CREATE PROCEDURE CPRepresentanteLegalUpdate(IN dRFC VARCHAR(20), IN cprlNombre VARCHAR(200), IN cprlRFC VARCHAR(20),
