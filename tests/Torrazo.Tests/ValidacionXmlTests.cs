@@ -2,6 +2,7 @@
 // dictamen.
 using System;
 using System.Xml;
+using MySqlConnector;
 using Torrazo.Clases;
 using Xunit;
 using static Torrazo.Tests.TestSupport;
@@ -44,7 +45,7 @@ namespace Torrazo.Tests
             DAL.CPPersonas.Insert(rfc, "SERV010101AA1", "Auditoría <interna>", "2020-01-01", "2020-12-31", year);
             DAL.CIPersona.Insert(rfc, "Prestadora SA", "PRE010101AA1", "Uno", "2", "", "", "", "Roma", "06700", "Cuauhtémoc", "1", "1", year, "");
             int cieID = DAL.CIEstablecimientos.Insert(rfc, "Madero", "5", "", "1", "Centro", "06000", "", "", "REG-9", year);
-            DAL.ICAnexo1.InsertOrUpdate(cieID, "SUELDOS", "Sueldos y salarios", "1", "1500", 1);
+            Sql("INSERT INTO ICAnexo1 VALUES (@cieID, 'SUELDOS', 'Sueldos y salarios', '1', '1500', 1)", new MySqlParameter("@cieID", cieID));
             DAL.InformeFiscal.Insert(rfc, "Díaz & Hijos", "Luis Pérez", "Sin salvedades", year);
 
             XmlDocument xml = DictamenXMLEnvio.Generate(rfc);
