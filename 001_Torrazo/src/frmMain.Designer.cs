@@ -240,6 +240,7 @@ namespace Torrazo
             this.mnuInformacionCuantitativaA.Enabled = false;
             this.mnuInformacionCuantitativaA.Name = "mnuInformacionCuantitativaA";
             this.mnuInformacionCuantitativaA.Text = "Información cuantitativa";
+            this.mnuInformacionCuantitativaA.Click += new System.EventHandler(this.mnuInformacionCuantitativaA_Click);
             // 
             // mnuInformacionCuantitativaB
             // 
