@@ -20,6 +20,8 @@ namespace Torrazo
             this.mnuImportar = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSalir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDictamen = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuValidar = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGenerarXML = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuImprimir = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuImprimirAnexo1Gravados = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuImprimirAnexo1NoGravados = new System.Windows.Forms.ToolStripMenuItem();
@@ -104,10 +106,24 @@ namespace Torrazo
             this.mnuNotasAclaratorias,
             this.mnuGenerarEnvio,
             this.mnuExportar,
-            this.mnuImprimir});
+            this.mnuImprimir,
+            this.mnuValidar,
+            this.mnuGenerarXML});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
             this.mnuDictamen.Text = "&Dictamen";
+            // 
+            // mnuValidar
+            // 
+            this.mnuValidar.Name = "mnuValidar";
+            this.mnuValidar.Text = "&Validar";
+            this.mnuValidar.Click += new System.EventHandler(this.mnuValidar_Click);
+            // 
+            // mnuGenerarXML
+            // 
+            this.mnuGenerarXML.Name = "mnuGenerarXML";
+            this.mnuGenerarXML.Text = "&Generar XML";
+            this.mnuGenerarXML.Click += new System.EventHandler(this.mnuGenerarXML_Click);
             // 
             // mnuImprimir
             // 
@@ -401,6 +417,8 @@ namespace Torrazo
         private System.Windows.Forms.ToolStripMenuItem mnuArchivo;
         private System.Windows.Forms.ToolStripMenuItem mnuSalir;
         private System.Windows.Forms.ToolStripMenuItem mnuDictamen;
+        private System.Windows.Forms.ToolStripMenuItem mnuValidar;
+        private System.Windows.Forms.ToolStripMenuItem mnuGenerarXML;
         private System.Windows.Forms.ToolStripMenuItem mnuImprimir;
         private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo1Gravados;
         private System.Windows.Forms.ToolStripMenuItem mnuImprimirAnexo1NoGravados;
