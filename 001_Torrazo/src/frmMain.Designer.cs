@@ -104,11 +104,11 @@ namespace Torrazo
             this.mnuOpinionProfesional,
             this.mnuInformeFiscal,
             this.mnuNotasAclaratorias,
+            this.mnuValidar,
+            this.mnuGenerarXML,
             this.mnuGenerarEnvio,
             this.mnuExportar,
-            this.mnuImprimir,
-            this.mnuValidar,
-            this.mnuGenerarXML});
+            this.mnuImprimir});
             this.mnuDictamen.Enabled = false;
             this.mnuDictamen.Name = "mnuDictamen";
             this.mnuDictamen.Text = "&Dictamen";
