@@ -26,12 +26,13 @@ namespace Torrazo.Tests
         public void AnnexesOneAndTwoPrintTheirAmountsAndAnAnnexWithoutRowsItsEmptyTable()
         {
             OpenDictamen(Rfc, 2019);
-            Sql("INSERT INTO CIEstablecimientos (cieID, dRFC, dEjercicioFiscal, cieCalle, cieNumeroExt, cieNumeroInt, cmCve, cieColonia, cieCP, cieEntreCalle1, cieEntreCalle2, cieRegistroEstatal)" +
-                " VALUES (1301, 'IMP010101AAA', 2019, 'Hidalgo', '5', '', '1', 'Centro', '50000', '', '', 'REC-77')");
-            Sql("INSERT INTO ICAnexo1 VALUES (1301, 'G1_01', 'SUELDOS Y SALARIOS', 'M3', '12345.67', 1), (1301, 'G2_02', 'JUBILACIONES Y PENSIONES', 'M3', '888', 2)");
-            Sql("INSERT INTO ICAnexo2 VALUES (1301, 3, '2', '4321', '0', '0', '4321', '4321', '0', 'F-1'), (1301, 4, '2', '1000', '0', '0', '1000', '1000', '0', 'F-2')");
+            int cieID = DAL.CIEstablecimientos.Insert(Rfc, "Hidalgo", "5", "", "1", "Centro", "50000", "", "", "REC-77", 2019);
+            DAL.ICAnexo1.InsertOrUpdate(cieID, "G1_01", "SUELDOS Y SALARIOS", "M3", "12345.67", 1);
+            DAL.ICAnexo1.InsertOrUpdate(cieID, "G2_02", "JUBILACIONES Y PENSIONES", "M3", "888", 2);
+            DAL.ICAnexo2.InsertOrUpdate(cieID, 3, "2", "4321", "0", "0", "4321", "4321", "0", "F-1");
+            DAL.ICAnexo2.InsertOrUpdate(cieID, 4, "2", "1000", "0", "0", "1000", "1000", "0", "F-2");
 
-            string anexo1 = Html("GetAnexo1GravadasHTML", 1301);
+            string anexo1 = Html("GetAnexo1GravadasHTML", cieID);
             Assert.Contains("<td>SUELDOS Y SALARIOS</td><td>marzo</td><td>12345.67</td>", anexo1);
             Assert.DoesNotContain("888", anexo1);
 
