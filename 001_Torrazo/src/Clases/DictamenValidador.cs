@@ -233,9 +233,9 @@ namespace Torrazo.Clases
                         builder.Append(Environment.NewLine + "- Número de notaría (Representante legal)");
                     }
 
-                    // The designation date is compared as text in a fixed format, so the default
-                    // 1900-01-01 value is found whatever the culture prints ("a.m." or "a. m.").
-                    if (((DateTime)ds.Tables[0].Rows[0]["cprlFechaDesignacionPoder"]).ToString("yyyy-MM-dd").Equals("1900-01-01"))
+                    // The designation date is compared as a date, so the default 1900-01-01 value is
+                    // found whatever the culture prints it as.
+                    if (ds.Tables[0].Rows[0]["cprlFechaDesignacionPoder"].Equals(new DateTime(1900, 1, 1)))
                     {
                         builder.Append(Environment.NewLine + "- Fecha de designación legal del poder (Representante Legal)");
                     }
@@ -312,7 +312,7 @@ namespace Torrazo.Clases
                         builder.Append(Environment.NewLine + "- Número de notaría (Representante legal)");
                     }
 
-                    if (((DateTime)ds.Tables[0].Rows[0]["cprlFechaDesignacionPoder"]).ToString("yyyy-MM-dd").Equals("1900-01-01"))
+                    if (ds.Tables[0].Rows[0]["cprlFechaDesignacionPoder"].Equals(new DateTime(1900, 1, 1)))
                     {
                         builder.Append(Environment.NewLine + "- Fecha de designación legal del poder (Representante Legal)");
                     }
