@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Torrazo.CuestionarioInicial;
 using Torrazo.DAL;
 using Xunit;
+using static Torrazo.Tests.TestSupport;
 
 namespace Torrazo.Tests
 {
@@ -67,29 +67,13 @@ namespace Torrazo.Tests
             }
         }
 
-        static T C<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (fi != null)
-                    return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(name);
-        }
+        static T C<T>(object o, string name) { return Field<T>(o, name); }
 
         T C<T>(string name) { return C<T>(form, name); }
 
         static void Run(object o, string handler)
         {
-            try
-            {
-                o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { null, EventArgs.Empty });
-            }
-            catch (TargetInvocationException ex)
-            {
-                throw ex.InnerException;
-            }
+            TestSupport.Run(o, handler, null, EventArgs.Empty);
             Application.DoEvents();
         }
 

@@ -33,16 +33,13 @@ namespace Torrazo.Tests
             string folder = NewFolder();
             string config = Path.Combine(folder, "Torrazo.exe.config");
             File.WriteAllText(config, "<configuration><appSettings><add key=\"Carpeta\" value=\"$InstallationDirectory$\" /></appSettings></configuration>");
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) => Application.OpenForms.OfType<Setup.frmSetup1>().ToList().ForEach(f => f.Close());
-            timer.Start();
-            Messages(() => Installer(folder).Install(new Hashtable()));
+            Action<Form> setup = f => { if (f is Setup.frmSetup1) f.Close(); };
+            Messages(() => Installer(folder).Install(new Hashtable()), DialogResult.OK, setup);
             Assert.Contains("value=\"" + folder + "\"", File.ReadAllText(config));
 
             string empty = NewFolder();
             Exception error = null;
-            var messages = Messages(() => error = Record.Exception(() => Installer(empty).Install(new Hashtable())));
-            timer.Stop();
+            var messages = Messages(() => error = Record.Exception(() => Installer(empty).Install(new Hashtable())), DialogResult.OK, setup);
             Assert.Contains("no fué encontrado", error.Message);
             Assert.StartsWith("Error en el proceso de instalación", messages.Single());
         }

@@ -84,35 +84,24 @@ namespace Torrazo.Tests
         /// </summary>
         static void Answer(string path, Action action)
         {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            bool answered = false;
+            Messages(action, DialogResult.OK, form =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                if (answered)
+                    return;
+                if (form is frmImportDictamen)
                 {
-                    if (form is frmImportDictamen)
-                    {
-                        Field<TextBox>(form, "txtDictamenPath").Text = path;
-                        timer.Stop();
-                        Run(form, "btnAction_Click", null, EventArgs.Empty);
-                    }
-                    else if (form.GetType().DeclaringType == typeof(CommonDialog))
-                    {
-                        form.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = path;
-                        timer.Stop();
-                        ((Button)form.AcceptButton).PerformClick();
-                    }
+                    answered = true;
+                    Field<TextBox>(form, "txtDictamenPath").Text = path;
+                    Run(form, "btnAction_Click", null, EventArgs.Empty);
                 }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
+                else if (form.GetType().DeclaringType == typeof(CommonDialog))
+                {
+                    answered = true;
+                    form.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = path;
+                    ((Button)form.AcceptButton).PerformClick();
+                }
+            });
         }
     }
 }

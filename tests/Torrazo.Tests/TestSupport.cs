@@ -47,9 +47,10 @@ namespace Torrazo.Tests
         /// <summary>
         /// Runs an action; every message box it shows is answered with <paramref name="answer"/>.
         /// Returns the texts of those message boxes. An error shown through Utils.ShowError fails
-        /// the test instead of waiting for someone to close it.
+        /// the test instead of waiting for someone to close it. Any other open form is handed to
+        /// <paramref name="dialog"/>, which answers the dialogs a test expects.
         /// </summary>
-        public static List<string> Messages(Action action, DialogResult answer = DialogResult.OK)
+        public static List<string> Messages(Action action, DialogResult answer = DialogResult.OK, Action<Form> dialog = null)
         {
             var texts = new List<string>();
             var errors = new List<string>();
@@ -66,7 +67,10 @@ namespace Torrazo.Tests
                     }
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     if (text == null)
+                    {
+                        dialog?.Invoke(form);
                         continue;
+                    }
                     texts.Add((string)text.GetValue(form));
                     form.DialogResult = answer;
                     form.Close();

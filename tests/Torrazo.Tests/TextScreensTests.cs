@@ -1,8 +1,7 @@
-using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Torrazo.Tests.TestSupport;
 
 namespace Torrazo.Tests
 {
@@ -13,7 +12,6 @@ namespace Torrazo.Tests
     public class TextScreensTests
     {
         const int Year = 2024;
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         static frmMain OpenDictamen(string rfc, bool withAccountant)
         {
@@ -27,38 +25,11 @@ namespace Torrazo.Tests
             return main;
         }
 
-        /// <summary>Runs a menu item's or button's handler; returns the texts of the message boxes it showed (each closed).</summary>
-        static List<string> Run(Form form, string handler)
-        {
-            List<string> shown = new List<string>();
-            Timer closer = new Timer { Interval = 200 };
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form open in new List<Form>(Enumerate()))
-                    if (open.GetType().Name == "MessageBoxForm" || open is Clases.frmError)
-                    {
-                        FieldInfo text = open.GetType().GetField(open is Clases.frmError ? "lblMensaje" : "msgbox_text", Any);
-                        shown.Add(text.GetValue(open).ToString());
-                        open.Close();
-                    }
-            };
-            closer.Start();
-            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { form, System.EventArgs.Empty });
-            closer.Stop();
-            return shown;
-        }
-
-        static IEnumerable<Form> Enumerate()
-        {
-            foreach (Form f in Application.OpenForms)
-                yield return f;
-        }
-
         static Form Screen(frmMain main, string menu, string textBox, string text)
         {
-            Run(main, menu);
+            Click(main, menu);
             Form screen = main.ActiveMdiChild;
-            ((TextBox)screen.GetType().GetField(textBox, Any).GetValue(screen)).Text = text;
+            Field<TextBox>(screen, textBox).Text = text;
             return screen;
         }
 
@@ -67,7 +38,7 @@ namespace Torrazo.Tests
         {
             frmMain main = OpenDictamen("TXIF010101AA1", true);
             Form screen = Screen(main, "mnuInformeFiscal_Click", "txtIfInforme", "sin observaciones");
-            Assert.Equal(new[] { "Información guardada exitosamente." }, Run(screen, "btnSave_Click"));
+            Assert.Equal(new[] { "Información guardada exitosamente." }, Click(screen, "btnSave_Click"));
             DataRow row = DAL.InformeFiscal.Select("TXIF010101AA1", Year).Tables[0].Rows[0];
             Assert.Equal("SIN OBSERVACIONES", row["ifInforme"]);
             Assert.Equal("COMERCIAL TXIF010101AA1", row["ifContribuyente"]);
@@ -80,7 +51,7 @@ namespace Torrazo.Tests
         {
             frmMain main = OpenDictamen("TXOP010101AA1", true);
             Form screen = Screen(main, "mnuOpinionProfesional_Click", "txtOpOpinionProfesional", "opinión sin salvedades");
-            Assert.Equal(new[] { "Información guardada exitosamente." }, Run(screen, "btnSave_Click"));
+            Assert.Equal(new[] { "Información guardada exitosamente." }, Click(screen, "btnSave_Click"));
             DataRow row = DAL.OpinionProfesional.Select("TXOP010101AA1", Year).Tables[0].Rows[0];
             Assert.Equal("OPINIÓN SIN SALVEDADES", row["opOpinionProfesional"]);
             Assert.Equal("JUAN PEREZ LOPEZ", row["opCPAutorizado"]);
@@ -92,7 +63,7 @@ namespace Torrazo.Tests
         {
             frmMain main = OpenDictamen("TXNA010101AA1", true);
             Form screen = Screen(main, "mnuNotasAclaratorias_Click", "txtNaNotaAclaratoria", "nota uno");
-            Assert.Equal(new[] { "Información guardada exitosamente." }, Run(screen, "btnSave_Click"));
+            Assert.Equal(new[] { "Información guardada exitosamente." }, Click(screen, "btnSave_Click"));
             DataRow row = DAL.NotaAclaratoria.Select("TXNA010101AA1", Year).Tables[0].Rows[0];
             Assert.Equal("NOTA UNO", row["naNotaAclaratoria"]);
             Assert.Equal("COMERCIAL TXNA010101AA1", row["naContribuyente"]);
@@ -105,7 +76,7 @@ namespace Torrazo.Tests
             frmMain main = OpenDictamen("TXSC010101AA1", false);
             Form screen = Screen(main, "mnuInformeFiscal_Click", "txtIfInforme", "sin observaciones");
             Assert.Equal(new[] { "El nombre del Contador Público Autorizado es un dato requerido en la carta de presentación" },
-                Run(screen, "btnSave_Click"));
+                Click(screen, "btnSave_Click"));
             Assert.Equal(0, DAL.InformeFiscal.Select("TXSC010101AA1", Year).Tables[0].Rows.Count);
             main.Close();
         }
