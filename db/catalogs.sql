@@ -1,12 +1,14 @@
 -- Catalog rows the screens need (inventory/catalogs.md): the literal keys the code compares
 -- against or writes, plus a few plain rows where a list must not be empty.
--- Idempotent (INSERT IGNORE): db/setup.sh loads it at every start.
+-- Idempotent (INSERT IGNORE, or an update of the row): db/setup.sh loads it at every start.
 SET NAMES utf8mb4;
 -- csdCve 0 ("no supuesto") is an AUTO_INCREMENT column's value.
 SET SESSION sql_mode = CONCAT(@@sql_mode, ',NO_AUTO_VALUE_ON_ZERO');
 
-INSERT IGNORE INTO CatEjercicioFiscal (cefAnio, cefActivo) VALUES
-  (2017, 1), (2018, 1), (2019, 1);
+-- Only 2019 is active: see CatSupuestoDictamina below.
+INSERT INTO CatEjercicioFiscal (cefAnio, cefActivo) VALUES
+  (2017, 0), (2018, 0), (2019, 1)
+ON DUPLICATE KEY UPDATE cefActivo = VALUES(cefActivo);
 
 INSERT IGNORE INTO CatTipoContribuyente (ctcCve, ctcDescripcion) VALUES
   ('SD', 'Sujeto directo'),
@@ -28,18 +30,25 @@ INSERT IGNORE INTO CatDelegacion (cdCve, cdDescripcion) VALUES
   ('5', 'Delegación de Fiscalización de Toluca '),
   ('6', 'Dirección General de Fiscalización');
 
--- csdCve 0 is what a questionnaire without supuesto stores; it is no choice of the combo.
-INSERT IGNORE INTO CatSupuestoDictamina (csdCve, csdDescripcion, dEjercicioFiscal, csdActivo) VALUES
-  (0, 'SIN SUPUESTO', 0, 0),
-  (1, 'PAGAR REMUNERACIONES A MÁS DE 200 TRABAJADORES EN PROMEDIO MENSUAL', 2017, 1),
-  (2, 'PAGAR REMUNERACIONES SUPERIORES A $400,000.00 EN PROMEDIO MENSUAL', 2017, 1),
-  (3, 'RETENEDOR POR MÁS DE 200 TRABAJADORES O $400,000.00 DE BASE DE RETENCION', 2017, 1),
-  (4, 'PAGAR REMUNERACIONES A MÁS DE 200 TRABAJADORES EN PROMEDIO MENSUAL', 2018, 1),
-  (5, 'PAGAR REMUNERACIONES SUPERIORES A $400,000.00 EN PROMEDIO MENSUAL', 2018, 1),
-  (6, 'RETENEDOR POR MÁS DE 200 TRABAJADORES O $400,000.00 DE BASE DE RETENCION', 2018, 1),
-  (7, 'PAGAR REMUNERACIONES A MÁS DE 200 TRABAJADORES EN PROMEDIO MENSUAL', 2019, 1),
-  (8, 'PAGAR REMUNERACIONES SUPERIORES A $400,000.00 EN PROMEDIO MENSUAL', 2019, 1),
-  (9, 'RETENEDOR POR MÁS DE 200 TRABAJADORES O $400,000.00 DE BASE DE RETENCION', 2019, 1);
+-- The questionnaire's list of a year: the no-supuesto row (csdCve 0, its text the "0" that
+-- ShowHidePanelsLastTab compares), then the eleven supuestos in the order of that switch, so that
+-- index 7 and ID 7 are both CONTROLADORA (the "Controladora no causante" branch). csdCve is an
+-- identity key, so only one fiscal year (2019) is active.
+INSERT INTO CatSupuestoDictamina (csdCve, csdDescripcion, dEjercicioFiscal, csdActivo) VALUES
+  (0, '0', 0, 0),
+  (1, 'PAGAR REMUNERACIONES A MÁS DE 200 TRABAJADORES EN PROMEDIO MENSUAL', 2019, 1),
+  (2, 'PAGAR REMUNERACIONES SUPERIORES A $400,000.00 EN PROMEDIO MENSUAL', 2019, 1),
+  (3, 'RETENEDOR POR MÁS DE 200 TRABAJADORES O $400,000.00 DE BASE DE RETENCION', 2019, 1),
+  (4, 'FORMAR PARTE DE LA ADMINISTRACIÓN PÚBLICA ESTATAL O MUNICIPAL', 2019, 1),
+  (5, 'ENTIDAD DE LA ADMINISTRACIÓN PÚBLICA FEDERAL DEL ÁMBITO PARAESTATAL', 2019, 1),
+  (6, 'INTEGRANTE DEL SISTEMA FINANCIERO', 2019, 1),
+  (7, 'CONTROLADORA', 2019, 1),
+  (8, 'POR FUSIONARSE', 2019, 1),
+  (9, 'POR ESCINDIRSE', 2019, 1),
+  (10, 'POR LIQUIDARSE', 2019, 1),
+  (11, 'CONTROLADA', 2019, 1)
+ON DUPLICATE KEY UPDATE csdDescripcion = VALUES(csdDescripcion), dEjercicioFiscal = VALUES(dEjercicioFiscal),
+  csdActivo = VALUES(csdActivo);
 
 -- "0" = none chosen, "5" = sin opinión por excepción (blocks the professional opinion).
 INSERT IGNORE INTO CatTipoOpinion (ctoCve, ctoDescripcion) VALUES

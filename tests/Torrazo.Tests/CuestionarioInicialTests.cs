@@ -105,14 +105,14 @@ namespace Torrazo.Tests
             TabControl tabs = C<TabControl>("tabGroupMain");
             Assert.False(tabs.TabPages.Contains(C<TabPage>("tabPersonasFisicasJuridicas")));
             Assert.True(tabs.TabPages.Contains(C<TabPage>("tabEstablecimientos")));
-            C<ComboBox>("cmbCsdDescripcion").SelectedValue = 8;
+            C<ComboBox>("cmbCsdDescripcion").SelectedValue = 2;
 
             Run("btnSaveCuestionarioInicial_Click");
 
             Assert.Equal(new[] { "Información guardada exitosamente" }, mensajes);
             DataRow row = Fila(CIAutoevaluacion.Select(rfc, Anio));
             Assert.Equal("SD", row["ctcCve"]);
-            Assert.Equal(8, row["csdCve"]);
+            Assert.Equal(2, row["csdCve"]);
             Assert.Equal("OB", row["ciaTipoPresentacion"]);
             Assert.Equal(new DateTime(2019, 1, 1), row["ciaFIEjercicioDictamina"]);
             Assert.True(C<ToolStripMenuItem>(main, "mnuInformacionCuantitativaA").Enabled);
@@ -220,7 +220,7 @@ namespace Torrazo.Tests
         public void AgregaUnEstablecimientoConSuPersonaRelacionadaYLoElimina()
         {
             int cipID = CIPersona.Insert(rfc, "PERSONA RETENIDA", "AAA010101AA1", "HIDALGO", "10", "", "", "", "CENTRO", "50000", "TOLUCA", "15", "0", Anio, "");
-            CIAutoevaluacion.Insert(rfc, "SERVICIOS", "SR", Anio, "2019-01-01", "2019-12-31", "2018/01/01", "2018/12/31", "1234567/19", "250", "150000", "NING", "", "OB", "9", Anio);
+            CIAutoevaluacion.Insert(rfc, "SERVICIOS", "SR", Anio, "2019-01-01", "2019-12-31", "2018/01/01", "2018/12/31", "1234567/19", "250", "150000", "NING", "", "OB", "3", Anio);
             Abrir();
             C<TabControl>("tabGroupMain").SelectedTab = C<TabPage>("tabEstablecimientos");
             Application.DoEvents();
@@ -254,7 +254,7 @@ namespace Torrazo.Tests
         [Fact]
         public void GuardaElSupuestoDelRetenedorEnLaUltimaPestana()
         {
-            CIAutoevaluacion.Insert(rfc, "SERVICIOS", "AC", Anio, "2019-01-01", "2019-12-31", "2018/01/01", "2018/12/31", "1234567/19", "250", "150000", "NING", "", "OB", "9", Anio);
+            CIAutoevaluacion.Insert(rfc, "SERVICIOS", "AC", Anio, "2019-01-01", "2019-12-31", "2018/01/01", "2018/12/31", "1234567/19", "250", "150000", "NING", "", "OB", "3", Anio);
             Abrir();
             C<TabControl>("tabGroupMain").SelectedTab = C<TabPage>("tabDatosDependientes");
             Application.DoEvents();
@@ -268,6 +268,56 @@ namespace Torrazo.Tests
             Assert.Equal("NO", row["cidpSup3"]);
             Assert.Equal("SI", row["cidpSup3Erogaciones"]);
             Assert.Equal(new DateTime(1900, 1, 1), row["cidpSup8FechaFusion"]);
+        }
+    
+
+        [Fact]
+        public void ControladoraNoCausanteEligeElSupuestoControladoraAunEnPresentacionOpcional()
+        {
+            Abrir();
+            C<RadioButton>("rdCtcDescripcionSujetoDirecto").Checked = true;
+            C<RadioButton>("rdCiaTipoPresentacionOpcional").Checked = true;
+
+            C<RadioButton>("rdCtcDescripcionControladoraNoCausante").Checked = true;
+            Application.DoEvents();
+
+            Assert.Equal("CONTROLADORA", C<ComboBox>("cmbCsdDescripcion").Text);
+            Assert.True(C<RadioButton>("rdCiaTipoPresentacionObligado").Checked);
+        }
+
+        [Fact]
+        public void GuardaYRecargaLaFusionQueLaValidacionPedia()
+        {
+            const string falta = "- Información inherente al supuesto por el que se dictamina (Cuestionario inicial).";
+            CIAutoevaluacion.Insert(rfc, "SERVICIOS", "SD", Anio, "2019-01-01", "2019-12-31", "2018/01/01", "2018/12/31", "1234567/19", "250", "150000", "NING", "", "OB", "8", Anio);
+            Abrir();
+            Run(main, "mnuValidar_Click");
+            Assert.Contains(falta, mensajes.Single());
+            mensajes.Clear();
+            C<TabControl>("tabGroupMain").SelectedTab = C<TabPage>("tabDatosDependientes");
+            C<RadioButton>("rdCccDescripcionFusionante").Checked = true;
+            C<TextBox>("txtCipfDenominacionRazonSocial").Text = "Fusionada Uno";
+            C<TextBox>("txtCipfRFC").Text = "FUS010101AA1";
+            Run("btnCIPersonaFusionadaAdd_Click");
+            C<DateTimePicker>("dtCidpSup8FechaFusion").Value = new DateTime(2019, 5, 10);
+            C<RadioButton>("rdCidpSup8SurgioOtraPersonaSi").Checked = true;
+            Run("btnSaveSupuesto8_Click");
+
+            Assert.Equal(new[] { "Información guardada exitosamente", "Información guardada exitosamente" }, mensajes);
+            DataRow row = Fila(CIDatosPendientes.Select(rfc, Anio));
+            Assert.Equal("Fusionante", row["cidpSup8Caracter"]);
+            Assert.Equal(new DateTime(2019, 5, 10), row["cidpSup8FechaFusion"]);
+            mensajes.Clear();
+            main.Close();
+            Abrir();
+            C<TabControl>("tabGroupMain").SelectedTab = C<TabPage>("tabDatosDependientes");
+            Application.DoEvents();
+            Assert.True(C<Control>("panelOpcFusionada").Visible);
+            Assert.Equal(new DateTime(2019, 5, 10), C<DateTimePicker>("dtCidpSup8FechaFusion").Value);
+            Assert.True(C<RadioButton>("rdCidpSup8SurgioOtraPersonaSi").Checked);
+            Assert.Equal("FUS010101AA1", C<DataGridView>("gvCIPersonaFusionada").Rows[0].Cells[1].Value);
+            Run(main, "mnuValidar_Click");
+            Assert.DoesNotContain(falta, mensajes.Single());
         }
     }
 }
