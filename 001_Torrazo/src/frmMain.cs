@@ -22,6 +22,10 @@ namespace Torrazo
         public frmMain()
         {
             InitializeComponent();
+            // The screens it holds need the whole screen. Without a window manager Mono does not
+            // maximize, so the window also takes the screen's working area itself.
+            this.Bounds = Screen.PrimaryScreen.WorkingArea;
+            this.WindowState = FormWindowState.Maximized;
         }
 
         private void frmMain_Load(object sender, EventArgs e)
@@ -142,6 +146,9 @@ namespace Torrazo
         private void AbrirPantalla(Form pantalla)
         {
             pantalla.MdiParent = this;
+            // The screens do not fit beside the list of dictámenes: it gives way while one is open.
+            pnlDictamenes.Visible = false;
+            pantalla.FormClosed += (s, e) => pnlDictamenes.Visible = this.MdiChildren.Length == 0;
             pantalla.Show();
         }
 

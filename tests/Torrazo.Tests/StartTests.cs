@@ -70,10 +70,15 @@ namespace Torrazo.Tests
             Assert.Equal("AAA010101AAA", frmMain.Session.CurrentRFC);
             Assert.Equal(2019, frmMain.Session.CurrentEjercicioFiscal);
             Assert.Contains("AAA010101AAA - 2019", Field<Label>(main, "lblDictamenActual").Text);
+            Assert.Equal(Screen.PrimaryScreen.WorkingArea, main.Bounds);
+            Click(main, "mnuCartaPresentacion_Click");
+            Assert.False(Field<Panel>(main, "pnlDictamenes").Visible);
 
             Click(main, "btnEliminar_Click", DialogResult.Yes);
             Assert.Equal(0, DAL.Dictamen.Select("AAA010101AAA", 2019).Tables[0].Rows.Count);
             Assert.Null(frmMain.Session.CurrentRFC);
+            Assert.Empty(main.MdiChildren);
+            Assert.True(Field<Panel>(main, "pnlDictamenes").Visible);
             main.Close();
         }
     }
