@@ -3,7 +3,8 @@
 -- ElementosAnexo). Called as "Execute <procedure> <arguments>" in the order the C# writes them.
 -- Annex 1 and 6 concepts of grid 1 (G1_…) are the taxed payments (Gravados), those of grid 2
 -- (G2_…) the untaxed ones. The withholder's annexes 3 and 4 print with the stylesheet of the
--- direct subject's, so they name their columns as those do.
+-- direct subject's, so they name their columns as those do. Annex 3 prints its months M1…M12 in
+-- calendar order, then the other-period rows (O…) as the screen's grid orders them, then the total (MT).
 DROP PROCEDURE IF EXISTS ICAnexo1GravadosImpresion;
 DROP PROCEDURE IF EXISTS ICAnexo1NoGravadosImpresion;
 DROP PROCEDURE IF EXISTS ICAnexo1RetenedorGravadosImpresion;
@@ -107,7 +108,8 @@ BEGIN
     '" ica3SaldoPorAplicar="', XmlAttr(a.ica3SaldoPorAplicar), '" ica3AplicacionEfectuada="', XmlAttr(a.ica3AplicacionEfectuada),
     '" ica3Periodo="', XmlAttr(a.ica3Periodo), '"/>')
   FROM ICAnexo3 a WHERE a.dRFC = RFC AND a.dEjercicioFiscal = EjercicioFiscal
-  ORDER BY a.ica3Cve;
+  ORDER BY a.ica3Cve = 'MT', a.ica3Cve LIKE 'O%', IF(a.ica3Cve LIKE 'O%', 0, CAST(SUBSTRING(a.ica3Cve, 2) AS UNSIGNED)),
+    a.ica3PeriodoOrigina, a.ica3Cve;
 END //
 CREATE PROCEDURE ICAnexo3RetPrintPagosIndebidosEjercicioActual(IN RFC VARCHAR(20), IN EjercicioFiscal INT)
 BEGIN
@@ -116,7 +118,8 @@ BEGIN
     '" ica3SaldoPorAplicar="', XmlAttr(a.ica3rSaldoPorAplicar), '" ica3AplicacionEfectuada="', XmlAttr(a.ica3rAplicacionEfectuada),
     '" ica3Periodo="', XmlAttr(a.ica3rPeriodo), '"/>')
   FROM ICAnexo3Retenedor a WHERE a.dRFC = RFC AND a.dEjercicioFiscal = EjercicioFiscal
-  ORDER BY a.ica3rCve;
+  ORDER BY a.ica3rCve = 'MT', a.ica3rCve LIKE 'O%', IF(a.ica3rCve LIKE 'O%', 0, CAST(SUBSTRING(a.ica3rCve, 2) AS UNSIGNED)),
+    a.ica3rPeriodoOrigina, a.ica3rCve;
 END //
 CREATE PROCEDURE ICAnexo4DirectoImpresion(IN RFC VARCHAR(20), IN EjercicioFiscal INT)
 BEGIN

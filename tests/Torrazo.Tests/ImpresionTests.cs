@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using Xunit;
 using static Torrazo.Tests.TestSupport;
@@ -42,6 +43,31 @@ namespace Torrazo.Tests
 
             string anexo4 = Html("getAnexo4", Rfc, 2019);
             Assert.Contains("<th>Mes</th><th>Total</th></tr></table>", anexo4);
+        }
+
+        [Fact]
+        public void AnnexThreeOfBothSubjectsPrintsTheMonthsInCalendarOrderThenTheOtherPeriodsAndTheTotal()
+        {
+            OpenDictamen(Rfc, 2019);
+            string[] meses = { "ENERO", "FEBRERO", "MARZO", "ABRIL", "MAYO", "JUNIO", "JULIO", "AGOSTO", "SEPTIEMBRE", "OCTUBRE", "NOVIEMBRE", "DICIEMBRE" };
+            for (int mes = 1; mes <= 12; mes++)
+            {
+                string monto = mes == 1 || mes == 2 || mes == 10 || mes == 12 ? (mes * 100).ToString() : "0";
+                DAL.ICAnexo3.Insert(Rfc, 2019, "M" + mes, meses[mes - 1], monto, "", "", "", "");
+                DAL.ICAnexo3Retenedor.Insert(Rfc, 2019, "M" + mes, meses[mes - 1], monto, "", "", "", "");
+            }
+            DAL.ICAnexo3.Insert(Rfc, 2019, "Oa1b2c", "Marzo-2017", "50", "", "", "", "");
+            DAL.ICAnexo3Retenedor.Insert(Rfc, 2019, "Oa1b2c", "Marzo-2017", "50", "", "", "", "");
+            DAL.ICAnexo3.Insert(Rfc, 2019, "MT", "Importe Total", "2500", "", "", "", "");
+            DAL.ICAnexo3Retenedor.Insert(Rfc, 2019, "MT", "Importe Total", "2500", "", "", "", "");
+
+            foreach (string getter in new[] { "getAnexo3EjercicioActual", "getAnexo3RetEjercicioActual" })
+            {
+                string html = Html(getter, Rfc, 2019);
+                int[] posiciones = meses.Concat(new[] { "Marzo-2017", "Importe Total" }).Select(t => html.IndexOf("<td>" + t + "</td>")).ToArray();
+                Assert.DoesNotContain(-1, posiciones);
+                Assert.Equal(posiciones.OrderBy(p => p), posiciones);
+            }
         }
     }
 }
