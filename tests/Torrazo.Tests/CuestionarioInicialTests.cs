@@ -269,7 +269,6 @@ namespace Torrazo.Tests
             Assert.Equal("SI", row["cidpSup3Erogaciones"]);
             Assert.Equal(new DateTime(1900, 1, 1), row["cidpSup8FechaFusion"]);
         }
-    
 
         [Fact]
         public void ControladoraNoCausanteEligeElSupuestoControladoraAunEnPresentacionOpcional()
